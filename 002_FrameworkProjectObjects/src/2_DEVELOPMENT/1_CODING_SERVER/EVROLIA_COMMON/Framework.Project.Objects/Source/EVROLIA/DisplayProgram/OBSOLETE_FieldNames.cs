@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects.EVROLIA.DisplayProgram
+{
+    public class FieldNames
+    {
+        public const string ProgramCode = "ProgramCode";
+    }
+}

@@ -1,0 +1,19 @@
+namespace Framework.Project.Objects.EVROLIA.Equipments
+{
+    public class FieldNames
+    {
+        public const string RowID = "RowID";
+        public const string RowCreateTime = "RowCreateTime";
+        public const string RowCreateUserID = "RowCreateUserID";
+        public const string RowUpdateTime = "RowUpdateTime";
+        public const string RowUpdateUserID = "RowUpdateUserID";
+        public const string ID = "ID";
+        public const string SeqID = "SeqID";
+        public const string Code = "Code";
+        public const string Name = "Name";
+        public const string Instructions = "Instructions";
+        public const string FileName = "FileName";
+        public const string Explanation = "Explanation";
+        public const string Status = "Status";
+    }
+}

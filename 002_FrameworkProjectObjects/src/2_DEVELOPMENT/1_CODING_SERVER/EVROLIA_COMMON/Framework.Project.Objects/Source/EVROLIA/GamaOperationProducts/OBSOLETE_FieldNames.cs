@@ -1,0 +1,17 @@
+namespace Framework.Project.Objects.EVROLIA.GamaOperationProducts
+{
+    public class FieldNames
+    {
+        public const string RowID = "RowID";
+        public const string RowCreateTime = "RowCreateTime";
+        public const string RowCreateUserID = "RowCreateUserID";
+        public const string RowUpdateTime = "RowUpdateTime";
+        public const string RowUpdateUserID = "RowUpdateUserID";
+        public const string OperationID = "OperationID";
+        public const string LotNumber = "LotNumber";
+        public const string ProductID = "ProductID";
+        public const string ProductCode = "ProductCode";
+        public const string ProductName = "ProductName";
+        public const string Count = "Count";
+    }
+}

@@ -1,0 +1,19 @@
+namespace Framework.Project.Objects.EVROLIA.MeasureTools
+{
+    public class FieldNames
+    {
+        public const string RowID = "RowID";
+        public const string RowCreateTime = "RowCreateTime";
+        public const string RowCreateUserID = "RowCreateUserID";
+        public const string RowUpdateTime = "RowUpdateTime";
+        public const string RowUpdateUserID = "RowUpdateUserID";
+        public const string ID = "ID";
+        public const string SeqID = "SeqID";
+        public const string Code = "Code";
+        public const string Name = "Name";
+        public const string StockID = "StockID";
+        public const string StockCode = "StockCode";
+        public const string StockName = "StockName";
+        public const string Status = "Status";
+    }
+}

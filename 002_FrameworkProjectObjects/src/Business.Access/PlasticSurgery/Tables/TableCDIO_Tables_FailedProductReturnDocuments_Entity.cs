@@ -1,0 +1,26 @@
+using System;
+using System.Data.SqlClient;
+using Framework.Project.Data;
+using Framework.Project.Common;
+using Framework.Serialization;
+using System.ServiceModel.Activation;
+using Framework.Utils;
+
+namespace Framework.Project.Objects
+{
+    public class CDIO_Tables_FailedProductReturnDocuments_Entity
+    {
+        #region "Public properties"
+
+        public Int64? RowID { get; set; }
+        public DateTime? RowCreateTime { get; set; }
+        public Int32? RowCreateUserID { get; set; }
+        public DateTime? RowUpdateTime { get; set; }
+        public Int32? RowUpdateUserID { get; set; }
+        public Int32? ReturnID { get; set; }
+        public Int32? ID { get; set; }
+        public Int32? DocumentID { get; set; }
+        #endregion
+
+    }
+}

@@ -1,0 +1,105 @@
+#region Using Directives
+
+using Framework.Project.Info;
+
+#endregion
+
+namespace Framework.Project.Objects
+{
+    #region CDIO_Tables_ProductClasses Class
+
+    public class CDIO_Tables_ProductClasses : CObjectContainer<CTableInfo>
+    {
+        #region Public Members
+
+        public const string TableName = "ProductClasses";
+
+        public CFieldInfo RowID
+        {
+            get { return Object[FieldNames.RowID]; } 
+        }
+        
+        public CFieldInfo RowCreateTime
+        {
+            get { return Object[FieldNames.RowCreateTime]; }
+        }
+
+        public CFieldInfo RowCreateUserID
+        {
+            get { return Object[FieldNames.RowCreateUserID]; } 
+        }
+        
+        public CFieldInfo RowUpdateTime
+        {
+            get { return Object[FieldNames.RowUpdateTime]; }
+        }
+
+        public CFieldInfo RowUpdateUserID
+        {
+            get { return Object[FieldNames.RowUpdateUserID]; } 
+        }
+        
+        public CFieldInfo ID
+        {
+            get { return Object[FieldNames.ID]; }
+        }
+        
+        public CFieldInfo SeqID
+        {
+            get { return Object[FieldNames.SeqID]; } 
+        }
+        
+        public CFieldInfo Code
+        {
+            get { return Object[FieldNames.Code]; }
+        }
+
+        public CFieldInfo Name_
+        {
+            get { return Object[FieldNames.Name]; } 
+        }
+        
+        public CFieldInfo CENumber
+        {
+            get { return Object[FieldNames.CENumber]; } 
+        }
+        
+        public CFieldInfo ReportToUTS
+        {
+            get { return Object[FieldNames.ReportToUTS]; } 
+        }
+
+        public CFieldInfo Status
+        {
+            get { return Object[FieldNames.Status]; } 
+        }
+        
+        #endregion
+
+        #region Protected Members
+
+        protected override string ContainerName => TableName;
+
+        #endregion
+
+        #region Constructors & Destructors
+
+        public CDIO_Tables_ProductClasses()
+        {
+            
+        }
+
+        #endregion
+        
+        #region FieldNames
+
+        public new class FieldNames : EVROLIA.ProductClasses.FieldNames
+        {
+
+        }
+
+        #endregion
+    }    
+    
+    #endregion
+}

@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_CNCMachines_Tables_CNCMachines_Entity : CDIO_Tables_CNCMachines_Entity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_Countries_Tables_Countries_Entity : CDIO_Tables_Countries_Entity
+	{
+	}
+}

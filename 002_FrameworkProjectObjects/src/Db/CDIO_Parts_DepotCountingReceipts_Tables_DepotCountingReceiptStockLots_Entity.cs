@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_DepotCountingReceipts_Tables_DepotCountingReceiptStockLots_Entity : CDIO_Tables_DepotCountingReceiptStockLots_Entity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_DepotCountings_Tables_DepotCountings_Entity : CDIO_Tables_DepotCountings_Entity
+	{
+	}
+}

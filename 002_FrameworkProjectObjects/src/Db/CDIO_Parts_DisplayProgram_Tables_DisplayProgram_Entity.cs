@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_DisplayProgram_Tables_DisplayProgram_Entity : CDIO_Tables_DisplayProgram_Entity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_Equipments_Tables_Equipments_Entity : CDIO_Tables_Equipments_Entity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_MeasureToolOperations_Tables_MeasureToolOperations_Entity : CDIO_Tables_MeasureToolOperations_Entity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_MeasureTools_Tables_MeasureToolMeasures_Entity : CDIO_Tables_MeasureToolMeasures_Entity
+	{
+	}
+}

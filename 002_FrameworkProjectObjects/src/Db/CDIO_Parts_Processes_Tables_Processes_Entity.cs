@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_Processes_Tables_Processes_Entity : CDIO_Tables_Processes_Entity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_ProductClasses_Tables_ProductClasses_Entity : CDIO_Tables_ProductClasses_Entity
+	{
+	}
+}

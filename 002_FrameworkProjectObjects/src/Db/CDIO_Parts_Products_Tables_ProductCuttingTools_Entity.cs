@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_Products_Tables_ProductCuttingTools_Entity : CDIO_Tables_ProductCuttingTools_Entity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_RawMaterialOperations_Tables_RawMaterialOperations_Entity : CDIO_Tables_RawMaterialOperations_Entity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_SellerOrders_Tables_SellerOrderProducts_Entity : CDIO_Tables_SellerOrderProducts_Entity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_SellerProducts_Tables_Products_Entity : CDIO_Tables_Products_Entity
+	{
+	}
+}

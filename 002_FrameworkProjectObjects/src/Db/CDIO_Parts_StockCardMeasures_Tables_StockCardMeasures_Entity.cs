@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_StockCardMeasures_Tables_StockCardMeasures_Entity : CDIO_Tables_StockCardMeasures_Entity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_StockGroups_Tables_StockGroups_Entity : CDIO_Tables_StockGroups_Entity
+	{
+	}
+}

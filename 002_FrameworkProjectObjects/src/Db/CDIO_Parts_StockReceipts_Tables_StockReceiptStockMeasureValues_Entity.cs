@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_StockReceipts_Tables_StockReceiptStockMeasureValues_Entity : CDIO_Tables_StockReceiptStockMeasureValues_Entity
+	{
+	}
+}

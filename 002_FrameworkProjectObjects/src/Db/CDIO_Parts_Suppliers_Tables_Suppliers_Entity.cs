@@ -1,0 +1,6 @@
+namespace Framework.Project.Objects
+{
+	public class CDIO_Parts_Suppliers_Tables_Suppliers_Entity : CDIO_Tables_Suppliers_Entity
+	{
+	}
+}

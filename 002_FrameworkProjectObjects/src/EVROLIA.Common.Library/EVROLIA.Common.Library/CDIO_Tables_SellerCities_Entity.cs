@@ -1,0 +1,17 @@
+using System;
+namespace Framework.Project.Objects
+{
+    // Framework.Project.Objects.CDIO_Tables_SellerCities_Entity
+    public class CDIO_Tables_SellerCities_Entity
+    {
+        public Int64? RowID { get; set; }
+        public DateTime? RowCreateTime { get; set; }
+        public Int32? RowCreateUserID { get; set; }
+        public DateTime? RowUpdateTime { get; set; }
+        public Int32? RowUpdateUserID { get; set; }
+        public Int32? SellerID { get; set; }
+        public Int32? SeqID { get; set; }
+        public Int32? ID { get; set; }
+        public string Name_ { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+namespace Framework.Project.Objects
+{
+    // Framework.Project.Objects.CDIO_Tables_WorkOrderMeasureTools_Entity
+    public class CDIO_Tables_WorkOrderMeasureTools_Entity
+    {
+        public Int64? RowID { get; set; }
+        public DateTime? RowCreateTime { get; set; }
+        public Int32? RowCreateUserID { get; set; }
+        public DateTime? RowUpdateTime { get; set; }
+        public Int32? RowUpdateUserID { get; set; }
+        public Int32? WorkOrderID { get; set; }
+        public Int32? ID { get; set; }
+        public Int32? SeqID { get; set; }
+        public Int32? ProductID { get; set; }
+        public Int32? ToolID { get; set; }
+        public string Code { get; set; }
+        public string Name_ { get; set; }
+        public Int32? EmployeeID { get; set; }
+        public string EmployeeName { get; set; }
+        public DateTime? Date { get; set; }
+        public Int32? EntryID { get; set; }
+        public string EntryCode { get; set; }
+        public string EntryDepotName { get; set; }
+        public Int32? MeasureID { get; set; }
+        public string MeasureName { get; set; }
+        public Int32? Count { get; set; }
+        public string ValueToBeMeasured { get; set; }
+        public string MaxMeasureValue { get; set; }
+        public string MinMeasureValue { get; set; }
+        public Double? Value { get; set; }
+        public Double? MaximumTolerence { get; set; }
+        public Double? MinimumTolerence { get; set; }
+        public Double? MaximumMeasureValue { get; set; }
+        public Double? MinimumMeasureValue { get; set; }
+        public Int32? DepotID { get; set; }
+        public string DepotName { get; set; }
+    }
+}

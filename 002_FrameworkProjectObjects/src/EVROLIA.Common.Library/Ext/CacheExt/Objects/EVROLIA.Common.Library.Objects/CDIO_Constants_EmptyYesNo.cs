@@ -1,0 +1,38 @@
+using System;
+using Framework.Project.Domains;
+
+namespace Framework.Project.Objects
+{
+	public class CDIO_Constants_EmptyYesNo : Framework.Project.Info.CObjectContainer<Framework.Project.Info.CConstantInfo>
+	{
+		public const string ConstantName = "EmptyYesNo" ;
+		protected override string ContainerName
+		{
+			get
+			{
+				return ConstantName ;
+			}
+		}		
+		public Framework.Project.Info.CConstantValue Empty
+		{
+			get
+			{
+				return Object.Values["Empty", Framework.Project.Info.CProjectInfoHelper.ThrowExceptionIfNotFound] ;
+			}
+		}
+		public Framework.Project.Info.CConstantValue No
+		{
+			get
+			{
+				return Object.Values["No", Framework.Project.Info.CProjectInfoHelper.ThrowExceptionIfNotFound] ;
+			}
+		}
+		public Framework.Project.Info.CConstantValue Yes
+		{
+			get
+			{
+				return Object.Values["Yes", Framework.Project.Info.CProjectInfoHelper.ThrowExceptionIfNotFound] ;
+			}
+		}
+	}
+}

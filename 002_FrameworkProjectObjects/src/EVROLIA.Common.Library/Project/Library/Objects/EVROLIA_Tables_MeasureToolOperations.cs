@@ -1,0 +1,45 @@
+using System.Data;
+
+using Framework.Project.Info;
+using Framework.Project.Info.Objects;
+using Framework.Project.Interfaces;
+using Framework.Project.Utils;
+
+namespace Framework.Project.Objects
+{
+	#region Column class...
+	public class CDIO_Tables_MeasureToolOperations_Columns: CColumnObjectContainer
+	{
+		protected override string ContainerName { get { return "MeasureToolOperations"; } }
+
+		public DataColumn RowID { get { return GetColumn("RowID"); } }
+		public DataColumn RowCreateTime { get { return GetColumn("RowCreateTime"); } }
+		public DataColumn RowCreateUserID { get { return GetColumn("RowCreateUserID"); } }
+		public DataColumn RowUpdateTime { get { return GetColumn("RowUpdateTime"); } }
+		public DataColumn RowUpdateUserID { get { return GetColumn("RowUpdateUserID"); } }
+
+		public DataColumn ID { get { return GetColumn("ID"); } }
+		public DataColumn OperationType { get { return GetColumn("OperationType"); } }
+		public DataColumn ToolID { get { return GetColumn("ToolID"); } }
+		public DataColumn ToolCode { get { return GetColumn("ToolCode"); } }
+		public DataColumn ToolName { get { return GetColumn("ToolName"); } }
+		public DataColumn StockID { get { return GetColumn("StockID"); } }
+		public DataColumn TrademarkID { get { return GetColumn("TrademarkID"); } }
+		public DataColumn TrademarkCode { get { return GetColumn("TrademarkCode"); } }
+		public DataColumn TrademarkName { get { return GetColumn("TrademarkName"); } }
+		public DataColumn Code { get { return GetColumn("Code"); } }
+		public DataColumn Certificate { get { return GetColumn("Certificate"); } }
+		public DataColumn FileName { get { return GetColumn("FileName"); } }
+		public DataColumn SupplierID { get { return GetColumn("SupplierID"); } }
+		public DataColumn SupplierCode { get { return GetColumn("SupplierCode"); } }
+		public DataColumn SupplierName { get { return GetColumn("SupplierName"); } }
+		public DataColumn ValidityDate { get { return GetColumn("ValidityDate"); } }
+		public DataColumn DepotID { get { return GetColumn("DepotID"); } }
+		public DataColumn DepotName { get { return GetColumn("DepotName"); } }
+		public DataColumn MeasurementRange { get { return GetColumn("MeasurementRange"); } }
+		public DataColumn Explanation { get { return GetColumn("Explanation"); } }
+		public DataColumn Status { get { return GetColumn("Status"); } }
+
+	}
+	#endregion
+}

@@ -1,0 +1,9 @@
+using Framework.Project.Objects;
+
+namespace Framework.Project.Objects
+{
+    public class ProjectNames
+    {
+        public const string EVROLIA = @"EVROLIA";
+    }
+}

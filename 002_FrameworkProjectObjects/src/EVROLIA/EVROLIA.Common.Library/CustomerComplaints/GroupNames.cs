@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects.EVROLIA.CustomerComplaints
+{
+    public class GroupNames
+    {
+        public const string CustomerInformation = "CustomerInformation";           
+    }
+}

@@ -1,0 +1,27 @@
+namespace Framework.Project.Objects.EVROLIA.DepotCountingReceiptStocks
+{
+    public class FieldNames
+    {
+        public const string RowID = "RowID";
+        public const string RowCreateTime = "RowCreateTime";
+        public const string RowCreateUserID = "RowCreateUserID";
+        public const string RowUpdateTime = "RowUpdateTime";
+        public const string RowUpdateUserID = "RowUpdateUserID";
+
+        public const string CountingID = "CountingID";
+        public const string ReceiptID = "ReceiptID";
+        public const string ID = "ID";
+
+        public const string StockID = "StockID";
+        public const string StockCode = "StockCode";
+        public const string StockName = "StockName";
+        public const string UnitName = "UnitName";
+		public const string Amount = "Amount";
+		public const string Finished = "Finished";
+
+
+        public FieldNames()
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Framework.Project.Objects.EVROLIA.Depots
+{
+    public class FieldNames
+    {
+        public const string RowID = "RowID";
+        public const string RowCreateTime = "RowCreateTime";
+        public const string RowCreateUserID = "RowCreateUserID";
+        public const string RowUpdateTime = "RowUpdateTime";
+        public const string RowUpdateUserID = "RowUpdateUserID";
+
+
+        public const string ID = "ID";
+        public const string SeqID = "SeqID";
+        public const string Code = "Code";
+		public const string Name = "Name";
+		public const string TotalAmount = "TotalAmount";
+		public const string Status = "Status";
+
+        public FieldNames()
+        {
+        }
+    }
+}

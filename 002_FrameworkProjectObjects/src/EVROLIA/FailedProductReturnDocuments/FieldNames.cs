@@ -1,0 +1,14 @@
+namespace Framework.Project.Objects.EVROLIA.FailedProductReturnDocuments
+{
+    public class FieldNames
+    {
+        public const string RowID = "RowID";
+        public const string RowCreateTime = "RowCreateTime";
+        public const string RowCreateUserID = "RowCreateUserID";
+        public const string RowUpdateTime = "RowUpdateTime";
+        public const string RowUpdateUserID = "RowUpdateUserID";
+        public const string ReturnID = "ReturnID";
+        public const string ID = "ID";
+        public const string DocumentID = "DocumentID";
+    }
+}

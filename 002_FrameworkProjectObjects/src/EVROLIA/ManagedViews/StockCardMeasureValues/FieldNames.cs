@@ -1,0 +1,18 @@
+namespace Framework.Project.Objects.EVROLIA.ManagedViews.StockCardMeasureValues
+{
+    public class FieldNames
+    {
+        public const string RowID = "RowID";
+        public const string RowCreateTime = "RowCreateTime";
+        public const string RowCreateUserID = "RowCreateUserID";
+        public const string RowUpdateTime = "RowUpdateTime";
+        public const string RowUpdateUserID = "RowUpdateUserID";
+        public const string StockID = "StockID";
+        public const string ID = "ID";
+        public const string MeasureID = "MeasureID";
+        public const string StockCode = "StockCode";
+        public const string StockName = "StockName";
+        public const string MaxMeasureValue = "MaxMeasureValue";
+        public const string MinMeasureValue = "MinMeasureValue";
+    }
+}

@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects.EVROLIA.Parts.CuttingToolOperations
+{
+    public class TableNames
+    {
+        public const string CuttingToolOperations = "CuttingToolOperations";
+    }
+}

@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects.EVROLIA.Parts.RawMaterialOperations
+{
+    public class TableNames
+    {
+        public const string RawMaterialOperations = "RawMaterialOperations";
+    }
+}

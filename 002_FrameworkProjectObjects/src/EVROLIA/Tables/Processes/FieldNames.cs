@@ -1,0 +1,25 @@
+using System;
+
+namespace Framework.Project.Objects.EVROLIA.Processes
+{
+    public class FieldNames
+    {
+        #region Table Fields
+        public const string RowID = "RowID";
+        public const string RowCreateTime = "RowCreateTime";
+        public const string RowCreateUserID = "RowCreateUserID";
+        public const string RowUpdateTime = "RowUpdateTime";
+        public const string RowUpdateUserID = "RowUpdateUserID";
+        public const string ID = "ID";
+        public const string SeqID = "SeqID";
+        public const string Code = "Code";
+        public const string Name = "Name";
+        public const string DepotID = "DepotID";
+        public const string DepotCode = "DepotCode";
+        public const string DepotName = "DepotName";
+        public const string Note = "Note";
+        public const string Type = "Type";
+        public const string Status = "Status";
+        #endregion
+    }
+}

@@ -1,0 +1,19 @@
+namespace Framework.Project.Objects.EVROLIA.ProductCuttingTools
+{
+    public class FieldNames
+    {
+        #region Table Fields
+        public const string RowID = "RowID";
+        public const string RowCreateTime = "RowCreateTime";
+        public const string RowCreateUserID = "RowCreateUserID";
+        public const string RowUpdateTime = "RowUpdateTime";
+        public const string RowUpdateUserID = "RowUpdateUserID";
+        public const string ProductID = "ProductID";
+        public const string ID = "ID";
+        public const string Code = "Code";
+        public const string Name = "Name";
+        public const string TrademarkID = "TrademarkID";
+        public const string TrademarkName = "TrademarkName";
+        #endregion
+    }
+}

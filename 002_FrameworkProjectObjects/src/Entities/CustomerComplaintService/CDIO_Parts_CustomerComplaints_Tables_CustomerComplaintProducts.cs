@@ -1,0 +1,23 @@
+namespace Framework.Project.Objects
+{
+	using Framework.Project.Info;	public class CDIO_Parts_CustomerComplaints_Tables_CustomerComplaintProducts:
+		CObjectContainer<CPartTableInfo>
+	{
+		public const string TableName = "CustomerComplaintProducts";
+		protected override string ContainerName { get { return TableName; } }
+		public CPartFieldInfo RowID { get { return Object["RowID", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		public CPartFieldInfo RowCreateTime { get { return Object["RowCreateTime", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		public CPartFieldInfo RowCreateUserID { get { return Object["RowCreateUserID", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		public CPartFieldInfo RowUpdateTime { get { return Object["RowUpdateTime", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		public CPartFieldInfo RowUpdateUserID { get { return Object["RowUpdateUserID", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		public CPartFieldInfo ComplaintID { get { return Object["ComplaintID", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		public CPartFieldInfo ID { get { return Object["ID", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		public CPartFieldInfo ProductID { get { return Object["ProductID", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		public CPartFieldInfo ProductCode { get { return Object["ProductCode", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		public CPartFieldInfo ProductName { get { return Object["ProductName", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		public CPartFieldInfo LotNumber { get { return Object["LotNumber", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		public CPartFieldInfo DiameterAndLength { get { return Object["DiameterAndLength", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+		
+		public class FieldNames: Framework.Project.Objects.EVROLIA.CustomerComplaintProducts.FieldNames { }
+	}
+}

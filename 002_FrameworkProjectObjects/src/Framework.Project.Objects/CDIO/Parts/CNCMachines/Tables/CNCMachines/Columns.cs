@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_CNCMachines_Tables_CNCMachines_Columns : CDIO_Tables_CNCMachines_Columns
+    {
+
+    }
+}

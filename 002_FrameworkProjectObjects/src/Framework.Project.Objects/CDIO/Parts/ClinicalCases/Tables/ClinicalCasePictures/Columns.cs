@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_ClinicalCases_Tables_ClinicalCasePictures_Columns : CDIO_Tables_ClinicalCasePictures_Columns
+    {
+
+    }
+}

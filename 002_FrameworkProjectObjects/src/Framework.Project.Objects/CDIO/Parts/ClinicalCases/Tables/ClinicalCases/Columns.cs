@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_ClinicalCases_Tables_ClinicalCases_Columns : CDIO_Tables_ClinicalCases_Columns
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_CustomerComplaints_Tables_CustomerComplaints_Columns : CDIO_Tables_CustomerComplaints_Columns
+    {
+
+    }
+}

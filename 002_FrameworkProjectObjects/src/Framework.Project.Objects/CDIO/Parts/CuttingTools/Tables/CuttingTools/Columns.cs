@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_CuttingTools_Tables_CuttingTools_Columns : CDIO_Tables_CuttingTools_Columns
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_DepotStocks_Tables_DepotStocks_Columns : CDIO_Tables_DepotStocks_Columns
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_DynamicReportFilter_Tables_DynamicReportFilterDepots_Columns : CDIO_Tables_DynamicReportFilterDepots_Columns
+    {
+
+    }
+}

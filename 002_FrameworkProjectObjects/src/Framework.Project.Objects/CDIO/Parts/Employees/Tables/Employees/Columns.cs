@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_Employees_Tables_Employees_Columns : CDIO_Tables_Employees_Columns
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_Equipments_Tables_EquipmentRelatedMaintenances_Columns : CDIO_Tables_EquipmentRelatedMaintenances_Columns
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_Events_Tables_Events_Columns : CDIO_Tables_Events_Columns
+    {
+
+    }
+}

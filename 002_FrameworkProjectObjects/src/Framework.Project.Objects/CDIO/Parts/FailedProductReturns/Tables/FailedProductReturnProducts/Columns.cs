@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_FailedProductReturns_Tables_FailedProductReturnProducts_Columns : CDIO_Tables_FailedProductReturnProducts_Columns
+    {
+
+    }
+}

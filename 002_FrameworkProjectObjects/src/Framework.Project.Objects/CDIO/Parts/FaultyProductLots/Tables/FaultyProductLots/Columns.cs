@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_FaultyProductLots_Tables_FaultyProductLots_Columns : CDIO_Tables_FaultyProductLots_Columns
+    {
+
+    }
+}

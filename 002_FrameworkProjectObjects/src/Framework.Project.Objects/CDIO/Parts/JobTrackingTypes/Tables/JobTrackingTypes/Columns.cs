@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_JobTrackingTypes_Tables_JobTrackingTypes_Columns : CDIO_Tables_JobTrackingTypes_Columns
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_OutsourceOrders_Tables_OutsourceOrders_Columns : CDIO_Tables_OutsourceOrders_Columns
+    {
+
+    }
+}

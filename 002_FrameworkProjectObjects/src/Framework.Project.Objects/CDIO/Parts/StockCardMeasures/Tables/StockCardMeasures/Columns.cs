@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_StockCardMeasures_Tables_StockCardMeasures_Columns : CDIO_Tables_StockCardMeasures_Columns
+    {
+
+    }
+}

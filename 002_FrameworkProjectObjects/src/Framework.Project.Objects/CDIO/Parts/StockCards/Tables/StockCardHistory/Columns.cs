@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_StockCards_Tables_StockCardHistory_Columns : CDIO_Tables_StockCardHistory_Columns
+    {
+
+    }
+}

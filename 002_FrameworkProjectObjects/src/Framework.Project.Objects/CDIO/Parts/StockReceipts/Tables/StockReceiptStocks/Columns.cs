@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_StockReceipts_Tables_StockReceiptStocks_Columns : CDIO_Tables_StockReceiptStocks_Columns
+    {
+
+    }
+}

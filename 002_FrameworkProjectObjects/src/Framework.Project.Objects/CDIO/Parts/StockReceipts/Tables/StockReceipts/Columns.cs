@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_StockReceipts_Tables_StockReceipts_Columns : CDIO_Tables_StockReceipts_Columns
+    {
+
+    }
+}

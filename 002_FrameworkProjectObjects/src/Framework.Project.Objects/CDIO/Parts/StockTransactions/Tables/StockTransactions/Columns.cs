@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_StockTransactions_Tables_StockTransactions_Columns : CDIO_Tables_StockTransactions_Columns
+    {
+
+    }
+}

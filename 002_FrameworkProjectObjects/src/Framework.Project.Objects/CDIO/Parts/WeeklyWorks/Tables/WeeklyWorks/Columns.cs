@@ -1,0 +1,7 @@
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_WeeklyWorks_Tables_WeeklyWorks_Columns : CDIO_Tables_WeeklyWorks_Columns
+    {
+
+    }
+}

@@ -1,0 +1,25 @@
+using Framework.Project.Info;
+using Framework.Serialization;
+
+namespace Framework.Project.Objects
+{
+	public class CDIO_Constants_Status : CObjectContainer<CConstantInfo>
+	{
+		public const string ConstantName = "Status";
+
+		protected override string ContainerName
+		{
+			get { return ConstantName; }
+		}
+
+		public CConstantValue Active
+		{	
+			get { return Object.Values["Active", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+		}
+
+		public CConstantValue Passive
+		{	
+			get { return Object.Values["Passive", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+		}
+	}
+}

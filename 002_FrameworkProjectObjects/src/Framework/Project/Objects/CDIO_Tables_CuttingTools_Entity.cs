@@ -1,0 +1,27 @@
+using System;
+using System.Web;
+
+namespace Framework.Project.Objects
+{
+    public class CDIO_Tables_CuttingTools_Entity
+    {
+        public long? RowID { get; set; }
+        public DateTime? RowCreateTime { get; set; }
+        public int? RowCreateUserID { get; set; }
+        public DateTime? RowUpdateTime { get; set; }
+        public int? RowUpdateUserID { get; set; }
+        public int? ID { get; set; }
+        public int? SeqID { get; set; }
+        public string Code { get; set; }
+        public string Name_ { get; set; }
+        public int? CategoryID { get; set; }
+        public string CategoryCode { get; set; }
+        public string CategoryName { get; set; }
+        public int? StockID { get; set; }
+        public string StockCode { get; set; }
+        public string StockName { get; set; }
+        public int? Count { get; set; }
+        public byte? Status { get; set; }
+    }
+
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Web;
+
+namespace Framework.Project.Objects
+{
+    public class CDIO_Tables_EmployeeProcesses_Entity
+    {
+        public long? RowID { get; set; }
+        public DateTime? RowCreateTime { get; set; }
+        public int? RowCreateUserID { get; set; }
+        public DateTime? RowUpdateTime { get; set; }
+        public int? RowUpdateUserID { get; set; }
+        public int? EmployeeID { get; set; }
+        public int? SeqID { get; set; }
+        public int? ProcessID { get; set; }
+        public string Code { get; set; }
+        public string Name_ { get; set; }
+    }
+
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Web;
+
+namespace Framework.Project.Objects
+{
+    public class CDIO_Tables_Events_Entity
+    {
+        public long? RowID { get; set; }
+        public DateTime? RowCreateTime { get; set; }
+        public int? RowCreateUserID { get; set; }
+        public DateTime? RowUpdateTime { get; set; }
+        public int? RowUpdateUserID { get; set; }
+        public int? ID { get; set; }
+        public int? SeqID { get; set; }
+        public string Code { get; set; }
+        public string Name_ { get; set; }
+        public byte? Type { get; set; }
+        public int? ParentID { get; set; }
+        public string ParentCode { get; set; }
+        public string ParentName { get; set; }
+        public int? ProcessSequenceID { get; set; }
+        public string ProcessSequenceCode { get; set; }
+        public string ProcessSequenceName { get; set; }
+        public byte? Status { get; set; }
+    }
+
+}

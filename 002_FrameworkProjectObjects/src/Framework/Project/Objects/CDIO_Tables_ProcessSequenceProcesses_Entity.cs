@@ -1,0 +1,24 @@
+using System;
+using System.Web;
+
+namespace Framework.Project.Objects
+{
+    public class CDIO_Tables_ProcessSequenceProcesses_Entity
+    {
+        public long? RowID { get; set; }
+        public DateTime? RowCreateTime { get; set; }
+        public int? RowCreateUserID { get; set; }
+        public DateTime? RowUpdateTime { get; set; }
+        public int? RowUpdateUserID { get; set; }
+        public int? SequenceID { get; set; }
+        public int? ID { get; set; }
+        public int? SeqID { get; set; }
+        public int? ProcessID { get; set; }
+        public string Code { get; set; }
+        public string Name_ { get; set; }
+        public int? DepotID { get; set; }
+        public string DepotCode { get; set; }
+        public string DepotName { get; set; }
+    }
+
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Web;
+
+namespace Framework.Project.Objects
+{
+    public class CDIO_Tables_ProcessSequences_Entity
+    {
+        public long? RowID { get; set; }
+        public DateTime? RowCreateTime { get; set; }
+        public int? RowCreateUserID { get; set; }
+        public DateTime? RowUpdateTime { get; set; }
+        public int? RowUpdateUserID { get; set; }
+        public int? ID { get; set; }
+        public int? SeqID { get; set; }
+        public string Code { get; set; }
+        public string Name_ { get; set; }
+        public int? AssemblySequenceProcessID { get; set; }
+        public int? AssemblyProcessID { get; set; }
+        public string AssemblyProcessCode { get; set; }
+        public string AssemblyProcessName { get; set; }
+        public int? DepotID { get; set; }
+        public string DepotName { get; set; }
+        public byte? Status { get; set; }
+    }
+
+}

@@ -1,0 +1,11 @@
+using System;
+using Framework.Project.Info;
+
+namespace Framework.Project.Objects
+{
+    public class CDIO_Parts_EquipmentMaintenances_DataObjects : CObjectContainer<CPartDataObjectInfoList>
+    {
+        public CPartDataObjectInfo EquipmentMaintenanceOperations { get { return Object["EquipmentMaintenanceOperations", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartDataObjectInfo EquipmentMaintenanceEquipments { get { return Object["EquipmentMaintenanceEquipments", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+    }
+}

@@ -1,0 +1,120 @@
+using System.Data;
+using Framework.Project.Info;
+
+namespace Framework.Project.Objects
+{
+    public class CDIO_Tables_Trademarks_Columns : CColumnObjectContainer
+    {
+        protected override string ContainerName
+        {
+            get
+            {
+                return "Trademarks";
+            }
+        }
+
+        public DataColumn RowID
+        {
+            get
+            {
+                return GetColumn("RowID");
+            }
+        }
+
+        public DataColumn RowCreateTime
+        {
+            get
+            {
+                return GetColumn("RowCreateTime");
+            }
+        }
+
+        public DataColumn RowCreateUserID
+        {
+            get
+            {
+                return GetColumn("RowCreateUserID");
+            }
+        }
+
+        public DataColumn RowUpdateTime
+        {
+            get
+            {
+                return GetColumn("RowUpdateTime");
+            }
+        }
+
+        public DataColumn RowUpdateUserID
+        {
+            get
+            {
+                return GetColumn("RowUpdateUserID");
+            }
+        }
+
+        public DataColumn ID
+        {
+            get
+            {
+                return GetColumn("ID");
+            }
+        }
+
+        public DataColumn SeqID
+        {
+            get
+            {
+                return GetColumn("SeqID");
+            }
+        }
+
+        public DataColumn Code
+        {
+            get
+            {
+                return GetColumn("Code");
+            }
+        }
+
+        public DataColumn Name_
+        {
+            get
+            {
+                return GetColumn("Name");
+            }
+        }
+
+        public DataColumn Status
+        {
+            get
+            {
+                return GetColumn("Status");
+            }
+        }
+
+        public DataColumn RawMaterial
+        {
+            get
+            {
+                return GetColumn("RawMaterial");
+            }
+        }
+
+        public DataColumn CuttingTool
+        {
+            get
+            {
+                return GetColumn("CuttingTool");
+            }
+        }
+
+        public DataColumn MeasureTool
+        {
+            get
+            {
+                return GetColumn("MeasureTool");
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Framework.Project.Info;
+using System;
+using Framework.Project.Objects.EVROLIA.Parts.StockCardMeasures;
+using Framework.Project.Objects.EVROLIA.StockCardMeasures;
+using Framework.Project.Parts.MyProjectPartInfo_CommonPart.System.DataObjects;
+using Framework.Project.Objects.StockCardMeasureValues;
+using Common_Part.Project.Obj;
+using Framework.Project.Parts.Common_Part.Project.Obj;
+using Framework.Serialization;
+namespace Framework.Project.Objects
+{
+    /// <summary>
+    /// Объекты данных Характеристики остатков
+    /// </summary>
+    public class CDIO_Parts_StockCardMeasures_DataObjects : CObjectContainer<CPartDataObjectInfoList>
+    {
+        /// <summary>
+        /// Характеристики типов остатков
+        /// </summary>
+        public CPartDataObjectInfo StockCardMeasureValues
+        {
+            get { return Object["StockCardMeasureValues", CProjectInfoHelper.ThrowExceptionIfNotFound ]; }
+        }                        
+    }
+}

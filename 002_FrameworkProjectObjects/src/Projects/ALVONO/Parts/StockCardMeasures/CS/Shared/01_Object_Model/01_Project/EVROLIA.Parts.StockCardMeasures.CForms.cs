@@ -1,0 +1,30 @@
+using Framework.Project.Info;
+using System;
+using Framework.Project.Objects.EVROLIA.Parts.StockCardMeasures;
+using Framework.Project.Objects.EVROLIA.StockCardMeasures;
+using Framework.Project.Parts.MyProjectPartInfo_CommonPart.System.DataObjects;
+using Framework.Project.Objects.StockCardMeasureValues;
+using Common_Part.Project.Obj;
+using Framework.Project.Parts.Common_Part.Project.Obj;
+using Framework.Serialization;
+namespace Framework.Project.Objects
+{
+    /// <summary>
+    /// Формы Характеристики остатков
+    /// </summary>
+    public class CDIO_Parts_StockCardMeasures_Forms : CObjectContainer<CPartFormInfoList>
+    {
+        public class FormNames : Framework.Project.Objects.EVROLIA.Parts.StockCardMeasures.FormNames
+        { 
+        }
+
+        /// <summary>
+        /// Характеристики остатков
+        /// </summary>
+        public CPartFormInfo StockCardMeasure
+        {
+            get {return Object[ FormNames.StockCardMeasure, CProjectInfoHelper.ThrowExceptionIfNotFound ]; }
+        }
+                           
+    }
+}

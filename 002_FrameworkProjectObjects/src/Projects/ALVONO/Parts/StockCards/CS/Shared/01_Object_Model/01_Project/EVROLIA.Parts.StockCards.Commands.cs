@@ -1,0 +1,34 @@
+using Framework.Project.Info;
+using System;
+using Framework.Project.Objects.EVROLIA.Parts.StockCards;
+using Framework.Project.Objects.EVROLIA.StockCards;
+using Framework.Project.Objects.EVROLIA.StockCardMeasureValues;
+using Framework.Project.Objects.EVROLIA.StockCardHistory;
+using Framework.Project.Parts.MyProjectPartInfo_CommonPart.System.DataObjects;
+using Framework.Project.Objects.StockGroups;
+using Framework.Project.Objects.HistoryTypes;
+using Framework.Project.Objects.Measures;
+using Common_Part.Project.Obj;
+using Framework.Project.Parts.Common_Part.Project.Obj;
+using Framework.Serialization;
+namespace Framework.Project.Objects
+{
+    /// <summary>
+    /// Команды Складские Позиции
+    /// </summary>
+    public class CDIO_Parts_StockCards_Commands : CObjectContainer<CPartCommandInfoList>
+    {
+        public class CommandNames : Framework.Project.Objects.EVROLIA.Parts.StockCards.CommandNames
+        { 
+        }
+
+        /// <summary>
+        /// Массовое присвоение значения характеристики
+        /// </summary>
+        public CPartCommandInfo AssignBatchMeasureValues
+        {
+            get { return Object[ CommandNames.AssignBatchMeasureValues, CProjectInfoHelper.ThrowExceptionIfNotFound ]; }
+        }
+                           
+    }
+}

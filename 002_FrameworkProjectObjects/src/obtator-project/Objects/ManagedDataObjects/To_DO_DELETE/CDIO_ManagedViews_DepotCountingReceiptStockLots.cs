@@ -1,0 +1,40 @@
+using Framework.Project.Info;
+using Framework.Project.Info.Attributes;
+using Framework.Utils;
+using System;
+using System.Diagnostics.CodeAnalysis;
+namespace Framework.Project.Objects
+{
+    //--
+    #region " CDIO_ManagedViews_DepotCountingReceiptStockLots "
+    public class CDIO_ManagedViews_DepotCountingReceiptStockLots : CObjectContainer<CManagedViewInfo>
+    {
+        public new class FieldNames : EVROLIA.ManagedViews.DepotCountingReceiptStockLots.FieldNames
+        {
+        }
+
+        //--
+        public const String ViewName = "DepotCountingReceiptStockLots";
+
+        //--
+        [SuppressMessage("语法", "CA1303:请不要将文本作为本地化参数传递", Justification = "驼峰名字不作资源文件映射")]
+        protected override String ContainerName => ViewName;
+
+
+        //--
+        public CFieldInfo CountingID => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.CountingID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        public CFieldInfo ReceiptID => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.ReceiptID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        public CFieldInfo ID => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        public CFieldInfo StockID => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.StockID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        public CFieldInfo Number => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.Number, CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        public CFieldInfo Amount => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.Amount, CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        public CFieldInfo TotalAmount => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.TotalAmount, CProjectInfoHelper.ThrowExceptionIfNotFound];
+    }
+    #endregion
+}

@@ -1,0 +1,30 @@
+using Framework.Project.Info;
+using Framework.Project.Info.Attributes;
+using Framework.Utils;
+using System;
+using System.Diagnostics.CodeAnalysis;
+namespace Framework.Project.Objects
+{
+    //--
+    #region " CDIO_Tables_DynamicReportFilterStockGroups "
+    public class CDIO_Tables_DynamicReportFilterStockGroups : CObjectContainer<CTableInfo>
+    {
+        public new class FieldNames : EVROLIA.DynamicReportFilterStockGroups.FieldNames
+        {
+        }
+
+        //--
+        public const String TableName = "DynamicReportFilterStockGroups";
+
+        //--
+        [SuppressMessage("语法", "CA1303:请不要将文本作为本地化参数传递", Justification = "驼峰名字不作资源文件映射")]
+        protected override String ContainerName => TableName;
+
+
+        //--
+        public CFieldInfo ID => this.Object[FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        public CFieldInfo Name_ => this.Object[FieldNames.Name_, CProjectInfoHelper.ThrowExceptionIfNotFound];
+    }
+    #endregion
+}
