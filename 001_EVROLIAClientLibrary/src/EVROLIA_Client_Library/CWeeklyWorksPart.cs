@@ -4,17 +4,13 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Framework.Project.Common;
-using Framework.Project.Methods;
 using Framework.Project.Objects;
 using Framework.Project.Objects.Client;
-using Framework.Project.Forms;
 using Framework.Project.Info;
 using Framework.Project.Data;
 using Framework.Project.Client;
-using Framework.Utils.IO;
 using Framework.Utils;
 using Framework.Project;
-using Framework.Utils.IO.Ftp;
 
 namespace EVROLIA.Client.Library
 {

@@ -4,13 +4,7 @@ using Framework.Project.Common;
 using Framework.Project.Objects;
 using Framework.Project.Info;
 using Framework.Project;
-using Framework.Project.Forms;
 using Framework.Project.Client;
-using Framework.Project.Methods;
-using Framework.Project.Entity;
-using Framework.Project.Collections;
-using Framework.Project.Attributes;
-using Framework.Define;
 using EVROLIA.Common.Library;
 
 namespace Framework.Project.Objects.Client

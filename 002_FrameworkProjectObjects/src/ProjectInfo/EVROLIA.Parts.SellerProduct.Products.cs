@@ -18,7 +18,7 @@ namespace Framework.Project.Objects
 		public CPartFieldInfo SeqID => Object[EVROLIA.Products.FieldNames.SeqID, CProjectInfoHelper.ThrowExceptionIfNotFound]; 
 		public CPartFieldInfo SellerSeqID => Object[EVROLIA.Products.FieldNames.SellerSeqID, CProjectInfoHelper.ThrowExceptionIfNotFound]; 
 		public CPartFieldInfo Code => Object[EVROLIA.Products.FieldNames.Code, CProjectInfoHelper.ThrowExceptionIfNotFound]; 
-		public CPartFieldInfo Name_ => Object[EVROLIA.Products.FieldNames.Name_, CProjectInfoHelper.ThrowExceptionIfNotFound]; 
+		public CPartFieldInfo Name_ => Object[EVROLIA.Products.FieldNames.Name, CProjectInfoHelper.ThrowExceptionIfNotFound]; 
 		public CPartFieldInfo OutsourceCode => Object[EVROLIA.Products.FieldNames.OutsourceCode, CProjectInfoHelper.ThrowExceptionIfNotFound]; 
 		public CPartFieldInfo OutsourceName => Object[EVROLIA.Products.FieldNames.OutsourceName, CProjectInfoHelper.ThrowExceptionIfNotFound]; 
 		public CPartFieldInfo StockID => Object[EVROLIA.Products.FieldNames.StockID, CProjectInfoHelper.ThrowExceptionIfNotFound]; 

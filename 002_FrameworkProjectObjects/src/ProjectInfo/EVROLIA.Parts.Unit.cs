@@ -30,7 +30,7 @@ namespace Framework.Project.Objects
 		public CPartFieldInfo ID => Object[EVROLIA.Units.FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 		public CPartFieldInfo SeqID => Object[EVROLIA.Units.FieldNames.SeqID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 		public CPartFieldInfo Code => Object[EVROLIA.Units.FieldNames.Code, CProjectInfoHelper.ThrowExceptionIfNotFound];
-		public CPartFieldInfo Name_ => Object[EVROLIA.Units.FieldNames.Name_, CProjectInfoHelper.ThrowExceptionIfNotFound];
+		public CPartFieldInfo Name_ => Object[EVROLIA.Units.FieldNames.Name, CProjectInfoHelper.ThrowExceptionIfNotFound];
 		public CPartFieldInfo Status => Object[EVROLIA.Units.FieldNames.Status, CProjectInfoHelper.ThrowExceptionIfNotFound];
 		#endregion
 		#region Classes

@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.Common;
 using System.Resources;
 using System.Web;
-using Framework.Utils.CSharpUtils;
-using Framework.Serialization.NewtonSoft;
 using Framework.Project.Info;
 using Framework.Project.Common;
 

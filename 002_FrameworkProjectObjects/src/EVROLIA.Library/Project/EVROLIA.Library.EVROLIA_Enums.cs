@@ -2,7 +2,6 @@ using Framework.Project.Info;
 using Framework.Project.Data;
 using Framework.Project.Common;
 using Framework.Project.Info.Security;
-using Framework.Project.UI;
 using Framework.Project.Objects;
 
 namespace Framework.Project.Objects

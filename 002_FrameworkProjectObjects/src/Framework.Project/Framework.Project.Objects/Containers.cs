@@ -36,7 +36,7 @@ namespace Framework.Project.Objects
 		public CFieldInfo RepeatLotNumber { get { return Object["RepeatLotNumber", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CFieldInfo ProcessSequenceID { get { return Object["ProcessSequenceID", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CDIO_ManagedViews_WorkOrderEvents() { }
-		public new class FieldNames : WorkOrderEvents.FieldNames { public  FieldNames() : base() { } }
+		public new class FieldNames : EVROLIA.ManagedViews.WorkOrderEvents.FieldNames { public  FieldNames() : base() { } }
 	}
     public class CDIO_ManagedViews_GroupedDepotStocks : CObjectContainer<CManagedViewInfo>
 	{
@@ -49,7 +49,7 @@ namespace Framework.Project.Objects
 		public CFieldInfo TotalInputAmount { get { return Object["TotalInputAmount", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CFieldInfo TotalOutputAmount { get { return Object["TotalOutputAmount", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CDIO_ManagedViews_GroupedDepotStocks() { }
-		public new class FieldNames : GroupedDepotStocks.FieldNames { public  FieldNames() : base() { } }
+		public new class FieldNames : EVROLIA.ManagedViews.GroupedDepotStocks.FieldNames { public  FieldNames() : base() { } }
 	}
     public class CDIO_ManagedViews_StockCardMeasureValues : CObjectContainer<CManagedViewInfo>
 	{
@@ -68,7 +68,7 @@ namespace Framework.Project.Objects
 		public CFieldInfo MaxMeasureValue { get { return Object["MaxMeasureValue", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CFieldInfo MinMeasureValue { get { return Object["MinMeasureValue", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CDIO_ManagedViews_StockCardMeasureValues() { }
-		public new class FieldNames : StockCardMeasureValues.FieldNames { public  FieldNames() : base() { } }
+		public new class FieldNames : EVROLIA.ManagedViews.StockCardMeasureValues.FieldNames { public  FieldNames() : base() { } }
 	}
     public class CDIO_ManagedViews_MeasureToolMeasures : CObjectContainer<CManagedViewInfo>
 	{
@@ -84,7 +84,7 @@ namespace Framework.Project.Objects
 		public CFieldInfo Name_ { get { return Object["Name", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CFieldInfo Status { get { return Object["Status", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CDIO_ManagedViews_MeasureToolMeasures() { }
-		public new class FieldNames : MeasureToolMeasures.FieldNames { public  FieldNames() : base() { } }
+		public new class FieldNames : EVROLIA.ManagedViews.MeasureToolMeasures.FieldNames { public  FieldNames() : base() { } }
 	}
     public class CDIO_ManagedViews_SellerOrderProducts : CObjectContainer<CManagedViewInfo>
 	{
@@ -117,7 +117,7 @@ namespace Framework.Project.Objects
 		public CFieldInfo CurrencyCode { get { return Object["CurrencyCode", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CFieldInfo Cancelled { get { return Object["Cancelled", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CDIO_ManagedViews_SellerOrderProducts() { }
-		public new class FieldNames : SellerOrderProducts.FieldNames { public  FieldNames() : base() { } }
+		public new class FieldNames : EVROLIA.ManagedViews.SellerOrderProducts.FieldNames { public  FieldNames() : base() { } }
 	}
     public class CDIO_ManagedViews_NewProducts : CObjectContainer<CManagedViewInfo>
 	{
@@ -138,6 +138,6 @@ namespace Framework.Project.Objects
 		public CFieldInfo Picture { get { return Object["Picture", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CFieldInfo GroupID { get { return Object["GroupID", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
 		public CDIO_ManagedViews_NewProducts() { }
-		public new class FieldNames : NewProducts.FieldNames { public  FieldNames() : base() { } }
+		public new class FieldNames : EVROLIA.ManagedViews.NewProducts.FieldNames { public  FieldNames() : base() { } }
 	}
 }

@@ -1,6 +1,4 @@
-using EVROLIA.Framework.Utilities;
 using System;
-using EVROLIA.Framework.AbstractObjects;
 using Framework.Project.Info;
 using Framework.Project.Data;
 

@@ -1,4 +1,3 @@
-using EVROLIA.Framework.Utilities;
 using System;
 
 using Framework.Project.Info;

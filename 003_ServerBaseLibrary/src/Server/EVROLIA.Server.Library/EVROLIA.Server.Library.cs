@@ -12,9 +12,7 @@ using Framework.Project.Objects;
 using Framework.Project.Objects.Server;
 using EVROLIA.Common.Library;
 using Framework.Globalization;
-using Framework.Project.Common.SupporterService;
 using Framework.Project.Adapter.Native;
-using Framework.Data.Sql;
 namespace EVROLIA.Server.Library
 {
     public static class CDIOServer

@@ -3,7 +3,6 @@ using System;
 using Framework.Project.Info;
 using Framework.Project.Data;
 using Framework.Utils;
-using Framework.Project.Info.ScriptClasses;
 
 namespace Framework.Project.Objects{
 	public class CDIO_Parts_FaultyProductLots_Tables_FaultyProductLots: CObjectContainer<CPartTableInfo>{

@@ -221,7 +221,7 @@ namespace Framework.Project.Objects
         /// <summary>
         /// name
         /// </summary>
-        public Framework.Project.Info.CFieldInfo Name_ { get { return this.Object[FieldNames.Name_, Framework.Project.Info.CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public Framework.Project.Info.CFieldInfo Name_ { get { return this.Object[FieldNames.Name, Framework.Project.Info.CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
         /// <summary>
         /// type
         /// </summary>
@@ -299,7 +299,7 @@ namespace Framework.Project.Objects
         /// <summary>
         /// name
         /// </summary>
-        public Framework.Project.Info.CFieldInfo Name_ { get { return this.Object[FieldNames.Name_, Framework.Project.Info.CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public Framework.Project.Info.CFieldInfo Name_ { get { return this.Object[FieldNames.Name, Framework.Project.Info.CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
         /// <summary>
         /// employee_id
         /// </summary>
@@ -438,7 +438,7 @@ namespace Framework.Project.Objects
         /// <summary>
         /// name
         /// </summary>
-        public Framework.Project.Info.CFieldInfo Name_ { get { return this.Object[FieldNames.Name_, Framework.Project.Info.CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public Framework.Project.Info.CFieldInfo Name_ { get { return this.Object[FieldNames.Name, Framework.Project.Info.CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
         /// <summary>
         /// employee_id
         /// </summary>

@@ -1,7 +1,5 @@
-using EVROLIA.Framework.Utilities;
 using Framework.Project.Info;
 using System;
-using EVROLIA.Framework.AbstractObjects;
 
 using Framework.Project.Data;
 

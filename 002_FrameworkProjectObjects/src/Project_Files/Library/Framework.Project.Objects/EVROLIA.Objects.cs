@@ -7,7 +7,7 @@ namespace Framework.Project.Objects
 	
 	public class CDIO_Tables_SellerOrders : CObjectContainer<CTableInfo>
 	{
-		public const string TableName = TableNames.SellerOrders;
+		public const string TableName = EVROLIA.TableNames.SellerOrders;
 		
 		/// <summary>Returns container info name assosiated with this container</summary>
 		protected override string ContainerName
@@ -294,7 +294,7 @@ namespace Framework.Project.Objects
 	
 	public class CDIO_Tables_SellerOrderProducts : CObjectContainer<CTableInfo>
 	{
-		public const string TableName = TableNames.SellerOrderProducts;
+		public const string TableName = EVROLIA.TableNames.SellerOrderProducts;
 		
 		/// <summary>Returns container info name assosiated with this container</summary>
 		protected override string ContainerName
@@ -533,7 +533,7 @@ namespace Framework.Project.Objects
 	
 	public class CDIO_Tables_SellerOrderProductLots : CObjectContainer<CTableInfo>
 	{
-		public const string TableName = TableNames.SellerOrderProductLots;
+		public const string TableName = EVROLIA.TableNames.SellerOrderProductLots;
 		
 		/// <summary>Returns container info name assosiated with this container</summary>
 		protected override string ContainerName
@@ -748,7 +748,7 @@ namespace Framework.Project.Objects
 	
 	public class CDIO_Tables_CNCMachineInterruptionOperations : CObjectContainer<CTableInfo>
 	{
-		public const string TableName = TableNames.CNCMachineInterruptionOperations;
+		public const string TableName = EVROLIA.TableNames.CNCMachineInterruptionOperations;
 		
 		/// <summary>Returns container info name assosiated with this container</summary>
 		protected override string ContainerName

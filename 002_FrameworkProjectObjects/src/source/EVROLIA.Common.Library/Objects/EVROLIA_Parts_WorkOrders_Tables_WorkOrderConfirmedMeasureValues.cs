@@ -4,7 +4,6 @@ namespace Framework.Project.Objects
     using System.Data.SqlClient;
     
     using Framework.Utils;
-    using Framework.Utils.DataTypeHelpers;
     using Framework.Serialization;
 
     using Framework.Project.Info;
@@ -204,6 +203,6 @@ namespace Framework.Project.Objects
         {
         }
 
-        public class FieldNames : WorkOrderConfirmedMeasureValues.FieldNames {}
+        public class FieldNames : EVROLIA.WorkOrderConfirmedMeasureValues.FieldNames {}
     }
 }

@@ -4,7 +4,6 @@ namespace Framework.Project.Objects
     using System.Data.SqlClient;
     
     using Framework.Utils;
-    using Framework.Utils.DataTypeHelpers;
     using Framework.Serialization;
 
     using Framework.Project.Info;
@@ -114,6 +113,6 @@ namespace Framework.Project.Objects
         {
         }
 
-        public class FieldNames : WorkOrderCuttingTools.FieldNames {}
+        public class FieldNames : EVROLIA.WorkOrderCuttingTools.FieldNames {}
     }
 }

@@ -4,7 +4,6 @@ namespace Framework.Project.Objects
     using System.Data.SqlClient;
     
     using Framework.Utils;
-    using Framework.Utils.DataTypeHelpers;
     using Framework.Serialization;
 
     using Framework.Project.Info;
@@ -162,6 +161,6 @@ namespace Framework.Project.Objects
         {
         }
 
-        public class FieldNames : WorkOrderEvents.FieldNames {}
+        public class FieldNames : EVROLIA.WorkOrderEvents.FieldNames {}
     }
 }

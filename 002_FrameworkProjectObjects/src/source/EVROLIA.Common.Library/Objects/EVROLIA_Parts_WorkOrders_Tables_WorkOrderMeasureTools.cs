@@ -4,7 +4,6 @@ namespace Framework.Project.Objects
     using System.Data.SqlClient;
     
     using Framework.Utils;
-    using Framework.Utils.DataTypeHelpers;
     using Framework.Serialization;
 
     using Framework.Project.Info;
@@ -216,6 +215,6 @@ namespace Framework.Project.Objects
         {
         }
 
-        public class FieldNames : WorkOrderMeasureTools.FieldNames {}
+        public class FieldNames : EVROLIA.WorkOrderMeasureTools.FieldNames {}
     }
 }

@@ -4,7 +4,6 @@ namespace Framework.Project.Objects
     using System.Data.SqlClient;
     
     using Framework.Utils;
-    using Framework.Utils.DataTypeHelpers;
     using Framework.Serialization;
 
     using Framework.Project.Info;
@@ -102,6 +101,6 @@ namespace Framework.Project.Objects
         {
         }
 
-        public class FieldNames : WorkOrderProcessDetails.FieldNames {}
+        public class FieldNames : EVROLIA.WorkOrderProcessDetails.FieldNames {}
     }
 }

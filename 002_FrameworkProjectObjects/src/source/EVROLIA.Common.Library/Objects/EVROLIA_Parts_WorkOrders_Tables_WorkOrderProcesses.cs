@@ -4,7 +4,6 @@ namespace Framework.Project.Objects
     using System.Data.SqlClient;
     
     using Framework.Utils;
-    using Framework.Utils.DataTypeHelpers;
     using Framework.Serialization;
 
     using Framework.Project.Info;
@@ -174,7 +173,7 @@ namespace Framework.Project.Objects
         {
         }
 
-        public class FieldNames : WorkOrderProcesses.FieldNames {}
-        public class GroupNames : WorkOrderProcesses.GroupNames {}
+        public class FieldNames : EVROLIA.WorkOrderProcesses.FieldNames {}
+        public class GroupNames : EVROLIA.WorkOrderProcesses.GroupNames {}
     }
 }

@@ -1,9 +1,6 @@
 using System.Data;
 
 using Framework.Project.Info;
-using Framework.Project.Info.Objects;
-using Framework.Project.Interfaces;
-using Framework.Project.Utils;
 
 namespace Framework.Project.Objects
 {

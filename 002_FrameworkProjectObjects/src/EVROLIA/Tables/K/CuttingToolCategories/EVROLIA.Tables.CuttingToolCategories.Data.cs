@@ -143,12 +143,12 @@ namespace Framework.Project.Objects
 			}
 		}
 
-		public Framework.Project.Info.CDIO_Enums_Status? Statusß
+		public Framework.Project.Objects.CDIO_Enums_Status? Statusß
 		{
 			get
 			{
 				byte? data = GetData<byte?>("Status");
-				return data == null ? null : (Framework.Project.Info.CDIO_Enums_Status?)data;
+				return data == null ? null : (Framework.Project.Objects.CDIO_Enums_Status?)data;
 			}
 			set
 			{

@@ -107,12 +107,12 @@ namespace Framework.Project.Objects
 			}
 		}
 
-		public Framework.Project.Info.CDIO_Enums_StockOperationType? OperationTypeß
+		public Framework.Project.Objects.CDIO_Enums_StockOperationType? OperationTypeß
 		{
 			get
 			{
 				byte? data = GetData<byte?>("OperationType");
-				return data == null ? null : (Framework.Project.Info.CDIO_Enums_StockOperationType?)data;
+				return data == null ? null : (Framework.Project.Objects.CDIO_Enums_StockOperationType?)data;
 			}
 			set
 			{
@@ -348,12 +348,12 @@ namespace Framework.Project.Objects
 			}
 		}
 
-		public Framework.Project.Info.CDIO_Enums_MeasureToolStatus? Statusß
+		public Framework.Project.Objects.CDIO_Enums_MeasureToolStatus? Statusß
 		{
 			get
 			{
 				byte? data = GetData<byte?>("Status");
-				return data == null ? null : (Framework.Project.Info.CDIO_Enums_MeasureToolStatus?)data;
+				return data == null ? null : (Framework.Project.Objects.CDIO_Enums_MeasureToolStatus?)data;
 			}
 			set
 			{

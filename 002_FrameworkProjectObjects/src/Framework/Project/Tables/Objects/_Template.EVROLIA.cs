@@ -2,9 +2,7 @@ using System.Data;
 using System.Xml.Serialization;
 
 using Framework.Project.Info;
-using Framework.Project.Enums;
 using Framework.Project.Objects;
-using Framework.Project.DataSets;
 using Framework.Utils;
 
 namespace Framework.Project.Objects

@@ -1,7 +1,7 @@
 using Framework.Project.Data;
 using Framework.Project.Info;
 using Framework.Project.Objects.EVROLIA;
-using Framework.Utilities.Info;
+using FailedProductReturns = Framework.Project.Objects.EVROLIA.FailedProductReturns;
 
 namespace Framework.Project.Objects
 {

@@ -1,5 +1,4 @@
 using Framework.Project.Info;
-using Framework.Project.Info.Attributes;
 using Framework.Utils;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -22,27 +21,27 @@ namespace Framework.Project.Objects
 
 
         //--
-        public CFieldInfo RowID => this.Object[EVROLIA.DepotStocks.FieldNames.RowID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowID => this.Object[EVROLIA.ManagedViews.DepotStocks.FieldNames.RowID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo DepotID => this.Object[EVROLIA.DepotStocks.FieldNames.DepotID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo DepotID => this.Object[EVROLIA.ManagedViews.DepotStocks.FieldNames.DepotID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo DepotName => this.Object[EVROLIA.DepotStocks.FieldNames.DepotName, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo DepotName => this.Object[EVROLIA.ManagedViews.DepotStocks.FieldNames.DepotName, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo StockID => this.Object[EVROLIA.DepotStocks.FieldNames.StockID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo StockID => this.Object[EVROLIA.ManagedViews.DepotStocks.FieldNames.StockID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo StockCode => this.Object[EVROLIA.DepotStocks.FieldNames.StockCode, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo StockCode => this.Object[EVROLIA.ManagedViews.DepotStocks.FieldNames.StockCode, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo StockName => this.Object[EVROLIA.DepotStocks.FieldNames.StockName, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo StockName => this.Object[EVROLIA.ManagedViews.DepotStocks.FieldNames.StockName, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo GrouplID => this.Object[EVROLIA.DepotStocks.FieldNames.GrouplID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo GrouplID => this.Object[EVROLIA.ManagedViews.DepotStocks.FieldNames.GrouplID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo ProductGrouplID => this.Object[EVROLIA.DepotStocks.FieldNames.ProductGrouplID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo ProductGrouplID => this.Object[EVROLIA.ManagedViews.DepotStocks.FieldNames.ProductGrouplID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo InputAmount => this.Object[EVROLIA.DepotStocks.FieldNames.InputAmount, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo InputAmount => this.Object[EVROLIA.ManagedViews.DepotStocks.FieldNames.InputAmount, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo OutputAmount => this.Object[EVROLIA.DepotStocks.FieldNames.OutputAmount, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo OutputAmount => this.Object[EVROLIA.ManagedViews.DepotStocks.FieldNames.OutputAmount, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Amount => this.Object[EVROLIA.DepotStocks.FieldNames.Amount, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Amount => this.Object[EVROLIA.ManagedViews.DepotStocks.FieldNames.Amount, CProjectInfoHelper.ThrowExceptionIfNotFound];
     }
     #endregion
 }

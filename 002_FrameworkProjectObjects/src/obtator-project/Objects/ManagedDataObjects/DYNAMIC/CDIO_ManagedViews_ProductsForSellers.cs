@@ -1,5 +1,4 @@
 using Framework.Project.Info;
-using Framework.Project.Info.Attributes;
 using Framework.Utils;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -22,46 +21,46 @@ namespace Framework.Project.Objects
 
 
         //--
-        public CFieldInfo RowID => this.Object[EVROLIA.ProductsForSellers.FieldNames.RowID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowID => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.RowID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo RowCreateTime => this.Object[EVROLIA.ProductsForSellers.FieldNames.RowCreateTime, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowCreateTime => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.RowCreateTime, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo RowCreateUserID => this.Object[EVROLIA.ProductsForSellers.FieldNames.RowCreateUserID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowCreateUserID => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.RowCreateUserID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo RowUpdateTime => this.Object[EVROLIA.ProductsForSellers.FieldNames.RowUpdateTime, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowUpdateTime => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.RowUpdateTime, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo RowUpdateUserID => this.Object[EVROLIA.ProductsForSellers.FieldNames.RowUpdateUserID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowUpdateUserID => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.RowUpdateUserID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
    
-        public CFieldInfo ID => this.Object[EVROLIA.ProductsForSellers.FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo ID => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
         [SuppressMessage("设计", "CA1720:标识符包含类型名", Justification = "成员名字不能改")]
-        public CFieldInfo SellerSeqID => this.Object[EVROLIA.ProductsForSellers.FieldNames.SellerSeqID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo SellerSeqID => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.SellerSeqID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Code => this.Object[EVROLIA.ProductsForSellers.FieldNames.Code, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Code => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.Code, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Name_ => this.Object[EVROLIA.ProductsForSellers.FieldNames.Name_, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Name_ => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.Name, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
         [SuppressMessage("设计", "CA1720:标识符包含类型名", Justification = "成员名字不能改")]
-        public CFieldInfo Type => this.Object[EVROLIA.ProductsForSellers.FieldNames.Type, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Type => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.Type, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Barcode => this.Object[EVROLIA.ProductsForSellers.FieldNames.Barcode, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Barcode => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.Barcode, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo SellerGroupID => this.Object[EVROLIA.ProductsForSellers.FieldNames.SellerGroupID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo SellerGroupID => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.SellerGroupID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo SellerGroupCode => this.Object[EVROLIA.ProductsForSellers.FieldNames.SellerGroupCode, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo SellerGroupCode => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.SellerGroupCode, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo SellerGroupName => this.Object[EVROLIA.ProductsForSellers.FieldNames.SellerGroupName, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo SellerGroupName => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.SellerGroupName, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo AllowOrder => this.Object[EVROLIA.ProductsForSellers.FieldNames.AllowOrder, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo AllowOrder => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.AllowOrder, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Free => this.Object[EVROLIA.ProductsForSellers.FieldNames.Free, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Free => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.Free, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Promotion => this.Object[EVROLIA.ProductsForSellers.FieldNames.Promotion, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Promotion => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.Promotion, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Status => this.Object[EVROLIA.ProductsForSellers.FieldNames.Status, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Status => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.Status, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo OrderCount => this.Object[EVROLIA.ProductsForSellers.FieldNames.OrderCount, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo OrderCount => this.Object[EVROLIA.ManagedViews.ProductsForSellers.FieldNames.OrderCount, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
     }
     #endregion

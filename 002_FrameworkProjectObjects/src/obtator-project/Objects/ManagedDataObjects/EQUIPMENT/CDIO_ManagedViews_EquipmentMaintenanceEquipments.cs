@@ -1,5 +1,4 @@
 using Framework.Project.Info;
-using Framework.Project.Info.Attributes;
 using Framework.Utils;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -22,18 +21,18 @@ namespace Framework.Project.Objects
 
 
         //--
-        public CFieldInfo RowID => this.Object[EVROLIA.EquipmentMaintenanceEquipments.FieldNames.RowID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowID => this.Object[EVROLIA.ManagedViews.EquipmentMaintenanceEquipments.FieldNames.RowID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo EquipmentID => this.Object[EVROLIA.EquipmentMaintenanceEquipments.FieldNames.EquipmentID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo EquipmentID => this.Object[EVROLIA.ManagedViews.EquipmentMaintenanceEquipments.FieldNames.EquipmentID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo ID => this.Object[EVROLIA.EquipmentMaintenanceEquipments.FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo ID => this.Object[EVROLIA.ManagedViews.EquipmentMaintenanceEquipments.FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
         [SuppressMessage("设计", "CA1720:标识符包含类型名", Justification = "成员名字不能改")]
-        public CFieldInfo SeqID => this.Object[EVROLIA.EquipmentMaintenanceEquipments.FieldNames.SeqID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo SeqID => this.Object[EVROLIA.ManagedViews.EquipmentMaintenanceEquipments.FieldNames.SeqID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Code => this.Object[EVROLIA.EquipmentMaintenanceEquipments.FieldNames.Code, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Code => this.Object[EVROLIA.ManagedViews.EquipmentMaintenanceEquipments.FieldNames.Code, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Name_ => this.Object[EVROLIA.EquipmentMaintenanceEquipments.FieldNames.Name_, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Name_ => this.Object[EVROLIA.ManagedViews.EquipmentMaintenanceEquipments.FieldNames.Name, CProjectInfoHelper.ThrowExceptionIfNotFound];
     }
     #endregion
 }

@@ -1,5 +1,4 @@
 using Framework.Project.Info;
-using Framework.Project.Info.Attributes;
 using Framework.Utils;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -22,17 +21,17 @@ namespace Framework.Project.Objects
 
 
         //--
-        public CFieldInfo RowID => this.Object[EVROLIA.WorkOrderAssemblyProductCrossRelations.FieldNames.RowID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowID => this.Object[EVROLIA.ManagedViews.WorkOrderAssemblyProductCrossRelations.FieldNames.RowID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo WorkOrderID => this.Object[EVROLIA.WorkOrderAssemblyProductCrossRelations.FieldNames.WorkOrderID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo WorkOrderID => this.Object[EVROLIA.ManagedViews.WorkOrderAssemblyProductCrossRelations.FieldNames.WorkOrderID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo AssemblyProductID => this.Object[EVROLIA.WorkOrderAssemblyProductCrossRelations.FieldNames.AssemblyProductID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo AssemblyProductID => this.Object[EVROLIA.ManagedViews.WorkOrderAssemblyProductCrossRelations.FieldNames.AssemblyProductID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo LotNumber => this.Object[EVROLIA.WorkOrderAssemblyProductCrossRelations.FieldNames.LotNumber, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo LotNumber => this.Object[EVROLIA.ManagedViews.WorkOrderAssemblyProductCrossRelations.FieldNames.LotNumber, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo WorkOrderProductID => this.Object[EVROLIA.WorkOrderAssemblyProductCrossRelations.FieldNames.WorkOrderProductID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo WorkOrderProductID => this.Object[EVROLIA.ManagedViews.WorkOrderAssemblyProductCrossRelations.FieldNames.WorkOrderProductID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo WorkOrderLotNumber => this.Object[EVROLIA.WorkOrderAssemblyProductCrossRelations.FieldNames.WorkOrderLotNumber, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo WorkOrderLotNumber => this.Object[EVROLIA.ManagedViews.WorkOrderAssemblyProductCrossRelations.FieldNames.WorkOrderLotNumber, CProjectInfoHelper.ThrowExceptionIfNotFound];
     }
     #endregion
 }

@@ -1,5 +1,4 @@
 using Framework.Project.Info;
-using Framework.Project.Info.Attributes;
 using Framework.Utils;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -22,27 +21,27 @@ namespace Framework.Project.Objects
 
 
         //--
-        public CFieldInfo RowID => this.Object[EVROLIA.Cities.FieldNames.RowID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowID => this.Object[EVROLIA.ManagedViews.Cities.FieldNames.RowID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo RowCreateTime => this.Object[EVROLIA.Cities.FieldNames.RowCreateTime, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowCreateTime => this.Object[EVROLIA.ManagedViews.Cities.FieldNames.RowCreateTime, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo RowCreateUserID => this.Object[EVROLIA.Cities.FieldNames.RowCreateUserID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowCreateUserID => this.Object[EVROLIA.ManagedViews.Cities.FieldNames.RowCreateUserID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo RowUpdateTime => this.Object[EVROLIA.Cities.FieldNames.RowUpdateTime, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowUpdateTime => this.Object[EVROLIA.ManagedViews.Cities.FieldNames.RowUpdateTime, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo RowUpdateUserID => this.Object[EVROLIA.Cities.FieldNames.RowUpdateUserID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo RowUpdateUserID => this.Object[EVROLIA.ManagedViews.Cities.FieldNames.RowUpdateUserID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo CountrySeqID => this.Object[EVROLIA.Cities.FieldNames.CountrySeqID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo CountrySeqID => this.Object[EVROLIA.ManagedViews.Cities.FieldNames.CountrySeqID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo CountryID => this.Object[EVROLIA.Cities.FieldNames.CountryID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo CountryID => this.Object[EVROLIA.ManagedViews.Cities.FieldNames.CountryID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo CountryName => this.Object[EVROLIA.Cities.FieldNames.CountryName, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo CountryName => this.Object[EVROLIA.ManagedViews.Cities.FieldNames.CountryName, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo SeqID => this.Object[EVROLIA.Cities.FieldNames.SeqID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo SeqID => this.Object[EVROLIA.ManagedViews.Cities.FieldNames.SeqID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo ID => this.Object[EVROLIA.Cities.FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo ID => this.Object[EVROLIA.ManagedViews.Cities.FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Name_ => this.Object[EVROLIA.Cities.FieldNames.Name_, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Name_ => this.Object[EVROLIA.ManagedViews.Cities.FieldNames.Name, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
     }
     #endregion

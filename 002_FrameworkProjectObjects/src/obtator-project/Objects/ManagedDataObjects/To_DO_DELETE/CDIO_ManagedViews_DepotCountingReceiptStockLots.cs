@@ -1,5 +1,4 @@
 using Framework.Project.Info;
-using Framework.Project.Info.Attributes;
 using Framework.Utils;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -22,19 +21,19 @@ namespace Framework.Project.Objects
 
 
         //--
-        public CFieldInfo CountingID => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.CountingID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo CountingID => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStockLots.FieldNames.CountingID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo ReceiptID => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.ReceiptID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo ReceiptID => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStockLots.FieldNames.ReceiptID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo ID => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo ID => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStockLots.FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo StockID => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.StockID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo StockID => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStockLots.FieldNames.StockID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Number => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.Number, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Number => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStockLots.FieldNames.Number, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Amount => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.Amount, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Amount => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStockLots.FieldNames.Amount, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo TotalAmount => this.Object[EVROLIA.DepotCountingReceiptStockLots.FieldNames.TotalAmount, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo TotalAmount => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStockLots.FieldNames.TotalAmount, CProjectInfoHelper.ThrowExceptionIfNotFound];
     }
     #endregion
 }

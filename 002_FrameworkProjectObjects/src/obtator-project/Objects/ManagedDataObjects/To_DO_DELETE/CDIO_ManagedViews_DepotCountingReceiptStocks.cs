@@ -1,5 +1,4 @@
 using Framework.Project.Info;
-using Framework.Project.Info.Attributes;
 using Framework.Utils;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -22,17 +21,17 @@ namespace Framework.Project.Objects
 
 
         //--
-        public CFieldInfo CountingID => this.Object[EVROLIA.DepotCountingReceiptStocks.FieldNames.CountingID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo CountingID => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStocks.FieldNames.CountingID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo StockID => this.Object[EVROLIA.DepotCountingReceiptStocks.FieldNames.StockID, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo StockID => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStocks.FieldNames.StockID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Number => this.Object[EVROLIA.DepotCountingReceiptStocks.FieldNames.Number, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Number => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStocks.FieldNames.Number, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Amount => this.Object[EVROLIA.DepotCountingReceiptStocks.FieldNames.Amount, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Amount => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStocks.FieldNames.Amount, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo TotalAmount => this.Object[EVROLIA.DepotCountingReceiptStocks.FieldNames.TotalAmount, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo TotalAmount => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStocks.FieldNames.TotalAmount, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo LotCount => this.Object[EVROLIA.DepotCountingReceiptStocks.FieldNames.LotCount, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo LotCount => this.Object[EVROLIA.ManagedViews.DepotCountingReceiptStocks.FieldNames.LotCount, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
     }
     #endregion

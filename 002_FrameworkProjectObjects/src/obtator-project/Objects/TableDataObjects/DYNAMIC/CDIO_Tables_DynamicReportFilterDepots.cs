@@ -1,5 +1,4 @@
 using Framework.Project.Info;
-using Framework.Project.Info.Attributes;
 using Framework.Utils;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -24,7 +23,7 @@ namespace Framework.Project.Objects
         //--
         public CFieldInfo ID => this.Object[FieldNames.ID, CProjectInfoHelper.ThrowExceptionIfNotFound];
 
-        public CFieldInfo Name_ => this.Object[FieldNames.Name_, CProjectInfoHelper.ThrowExceptionIfNotFound];
+        public CFieldInfo Name_ => this.Object[FieldNames.Name, CProjectInfoHelper.ThrowExceptionIfNotFound];
     }
     #endregion
 }

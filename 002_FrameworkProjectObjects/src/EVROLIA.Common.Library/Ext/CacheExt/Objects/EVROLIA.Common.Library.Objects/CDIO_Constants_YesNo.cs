@@ -1,5 +1,4 @@
 using System;
-using Framework.Project.Domains;
 
 namespace Framework.Project.Objects
 {

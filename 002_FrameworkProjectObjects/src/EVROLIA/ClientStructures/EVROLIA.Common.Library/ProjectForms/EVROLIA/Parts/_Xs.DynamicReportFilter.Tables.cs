@@ -72,7 +72,7 @@ namespace Framework.Project.Objects
 
         public CPartFieldInfo Name_
         {
-            get { return Object[CDIO_Parts_DynamicReportFilter_Tables_DynamicReportFilterStockGroups.FieldNames.Name_, CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+            get { return Object[CDIO_Parts_DynamicReportFilter_Tables_DynamicReportFilterStockGroups.FieldNames.Name, CProjectInfoHelper.ThrowExceptionIfNotFound]; }
         }
 
         public class FieldNames : Framework.Project.Objects.EVROLIA.DynamicReportFilterStockGroups.FieldNames
@@ -92,7 +92,7 @@ namespace Framework.Project.Objects
 
         public CPartFieldInfo Name_
         {
-            get { return Object[CDIO_Parts_DynamicReportFilter_Tables_DynamicReportFilterProductGroups.FieldNames.Name_, CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+            get { return Object[CDIO_Parts_DynamicReportFilter_Tables_DynamicReportFilterProductGroups.FieldNames.Name, CProjectInfoHelper.ThrowExceptionIfNotFound]; }
         }
 
         public class FieldNames : Framework.Project.Objects.EVROLIA.DynamicReportFilterProductGroups.FieldNames
@@ -112,7 +112,7 @@ namespace Framework.Project.Objects
 
         public CPartFieldInfo Name_
         {
-            get { return Object[CDIO_Parts_DynamicReportFilter_Tables_DynamicReportFilterDepots.FieldNames.Name_, CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+            get { return Object[CDIO_Parts_DynamicReportFilter_Tables_DynamicReportFilterDepots.FieldNames.Name, CProjectInfoHelper.ThrowExceptionIfNotFound]; }
         }
 
         public class FieldNames : Framework.Project.Objects.EVROLIA.DynamicReportFilterDepots.FieldNames

@@ -10,97 +10,97 @@ namespace Framework.Project.Objects
 
         public Int64? RowID
         {
-            get { return GetData<Int64?>(_Xs.ProductCNCMachines.DataFieldNames.RowID); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.RowID, value); }
+            get { return GetData<Int64?>(EVROLIA.ProductCNCMachines.FieldNames.RowID); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.RowID, value); }
         }
 
         public DateTime? RowCreateTime
         {
-            get { return GetData<DateTime?>(_Xs.ProductCNCMachines.DataFieldNames.RowCreateTime); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.RowCreateTime, value); }
+            get { return GetData<DateTime?>(EVROLIA.ProductCNCMachines.FieldNames.RowCreateTime); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.RowCreateTime, value); }
         }
 
         public int? RowCreateUserID
         {
-            get { return GetData<int?>(_Xs.ProductCNCMachines.DataFieldNames.RowCreateUserID); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.RowCreateUserID, value); }
+            get { return GetData<int?>(EVROLIA.ProductCNCMachines.FieldNames.RowCreateUserID); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.RowCreateUserID, value); }
         }
 
         public DateTime? RowUpdateTime
         {
-            get { return GetData<DateTime?>(_Xs.ProductCNCMachines.DataFieldNames.RowUpdateTime); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.RowUpdateTime, value); }
+            get { return GetData<DateTime?>(EVROLIA.ProductCNCMachines.FieldNames.RowUpdateTime); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.RowUpdateTime, value); }
         }
 
         public int? RowUpdateUserID
         {
-            get { return GetData<int?>(_Xs.ProductCNCMachines.DataFieldNames.RowUpdateUserID); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.RowUpdateUserID, value); }
+            get { return GetData<int?>(EVROLIA.ProductCNCMachines.FieldNames.RowUpdateUserID); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.RowUpdateUserID, value); }
         }
 
         public int? ProductID
         {
-            get { return GetData<int?>(_Xs.ProductCNCMachines.DataFieldNames.ProductID); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.ProductID, value); }
+            get { return GetData<int?>(EVROLIA.ProductCNCMachines.FieldNames.ProductID); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.ProductID, value); }
         }
 
         public int? MachineID
         {
-            get { return GetData<int?>(_Xs.ProductCNCMachines.DataFieldNames.MachineID); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.MachineID, value); }
+            get { return GetData<int?>(EVROLIA.ProductCNCMachines.FieldNames.MachineID); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.MachineID, value); }
         }
 
         public String MachineCode
         {
-            get { return GetData<String>(_Xs.ProductCNCMachines.DataFieldNames.MachineCode); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.MachineCode, value); }
+            get { return GetData<String>(EVROLIA.ProductCNCMachines.FieldNames.MachineCode); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.MachineCode, value); }
         }
 
         public String MachineName
         {
-            get { return GetData<String>(_Xs.ProductCNCMachines.DataFieldNames.MachineName); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.MachineName, value); }
+            get { return GetData<String>(EVROLIA.ProductCNCMachines.FieldNames.MachineName); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.MachineName, value); }
         }
 
         public int? Time
         {
-            get { return GetData<int?>(_Xs.ProductCNCMachines.DataFieldNames.Time); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.Time, value); }
+            get { return GetData<int?>(EVROLIA.ProductCNCMachines.FieldNames.Time); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.Time, value); }
         }
 
         public String FrontProgramCode
         {
-            get { return GetData<String>(_Xs.ProductCNCMachines.DataFieldNames.FrontProgramCode); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.FrontProgramCode, value); }
+            get { return GetData<String>(EVROLIA.ProductCNCMachines.FieldNames.FrontProgramCode); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.FrontProgramCode, value); }
         }
 
         public String FrontProgram
         {
-            get { return GetData<String>(_Xs.ProductCNCMachines.DataFieldNames.FrontProgram); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.FrontProgram, value); }
+            get { return GetData<String>(EVROLIA.ProductCNCMachines.FieldNames.FrontProgram); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.FrontProgram, value); }
         }
 
         public String BackProgramCode
         {
-            get { return GetData<String>(_Xs.ProductCNCMachines.DataFieldNames.BackProgramCode); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.BackProgramCode, value); }
+            get { return GetData<String>(EVROLIA.ProductCNCMachines.FieldNames.BackProgramCode); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.BackProgramCode, value); }
         }
 
         public String BackProgram
         {
-            get { return GetData<String>(_Xs.ProductCNCMachines.DataFieldNames.BackProgram); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.BackProgram, value); }
+            get { return GetData<String>(EVROLIA.ProductCNCMachines.FieldNames.BackProgram); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.BackProgram, value); }
         }
 
         public byte? Status
         {
-            get { return GetData<byte?>(_Xs.ProductCNCMachines.DataFieldNames.Status); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.Status, value); }
+            get { return GetData<byte?>(EVROLIA.ProductCNCMachines.FieldNames.Status); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.Status, value); }
         }
         public CDIO_Enums_Status? Statusß
         {
-            get { return (CDIO_Enums_Status?)GetData<byte?>(_Xs.ProductCNCMachines.DataFieldNames.Status); }
-            set { SetData(_Xs.ProductCNCMachines.DataFieldNames.Status, (byte?)value); }
+            get { return (CDIO_Enums_Status?)GetData<byte?>(EVROLIA.ProductCNCMachines.FieldNames.Status); }
+            set { SetData(EVROLIA.ProductCNCMachines.FieldNames.Status, (byte?)value); }
         }
     }
 }

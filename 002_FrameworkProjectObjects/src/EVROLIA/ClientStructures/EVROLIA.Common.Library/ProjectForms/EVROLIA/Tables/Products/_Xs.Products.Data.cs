@@ -10,346 +10,346 @@ namespace Framework.Project.Objects
 
         public Int64? RowID
         {
-            get { return GetData<Int64?>(_Xs.Products.DataFieldNames.RowID); }
-            set { SetData(_Xs.Products.DataFieldNames.RowID, value); }
+            get { return GetData<Int64?>(EVROLIA.Products.FieldNames.RowID); }
+            set { SetData(EVROLIA.Products.FieldNames.RowID, value); }
         }
 
         public DateTime? RowCreateTime
         {
-            get { return GetData<DateTime?>(_Xs.Products.DataFieldNames.RowCreateTime); }
-            set { SetData(_Xs.Products.DataFieldNames.RowCreateTime, value); }
+            get { return GetData<DateTime?>(EVROLIA.Products.FieldNames.RowCreateTime); }
+            set { SetData(EVROLIA.Products.FieldNames.RowCreateTime, value); }
         }
 
         public int? RowCreateUserID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.RowCreateUserID); }
-            set { SetData(_Xs.Products.DataFieldNames.RowCreateUserID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.RowCreateUserID); }
+            set { SetData(EVROLIA.Products.FieldNames.RowCreateUserID, value); }
         }
 
         public DateTime? RowUpdateTime
         {
-            get { return GetData<DateTime?>(_Xs.Products.DataFieldNames.RowUpdateTime); }
-            set { SetData(_Xs.Products.DataFieldNames.RowUpdateTime, value); }
+            get { return GetData<DateTime?>(EVROLIA.Products.FieldNames.RowUpdateTime); }
+            set { SetData(EVROLIA.Products.FieldNames.RowUpdateTime, value); }
         }
 
         public int? RowUpdateUserID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.RowUpdateUserID); }
-            set { SetData(_Xs.Products.DataFieldNames.RowUpdateUserID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.RowUpdateUserID); }
+            set { SetData(EVROLIA.Products.FieldNames.RowUpdateUserID, value); }
         }
 
         public int? ID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.ID); }
-            set { SetData(_Xs.Products.DataFieldNames.ID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.ID); }
+            set { SetData(EVROLIA.Products.FieldNames.ID, value); }
         }
 
         public int? SeqID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.SeqID); }
-            set { SetData(_Xs.Products.DataFieldNames.SeqID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.SeqID); }
+            set { SetData(EVROLIA.Products.FieldNames.SeqID, value); }
         }
 
         public int? SellerSeqID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.SellerSeqID); }
-            set { SetData(_Xs.Products.DataFieldNames.SellerSeqID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.SellerSeqID); }
+            set { SetData(EVROLIA.Products.FieldNames.SellerSeqID, value); }
         }
 
         public String Code
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.Code); }
-            set { SetData(_Xs.Products.DataFieldNames.Code, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.Code); }
+            set { SetData(EVROLIA.Products.FieldNames.Code, value); }
         }
 
         public String Name_
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.Name_); }
-            set { SetData(_Xs.Products.DataFieldNames.Name_, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.Name); }
+            set { SetData(EVROLIA.Products.FieldNames.Name, value); }
         }
 
         public String OutsourceCode
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.OutsourceCode); }
-            set { SetData(_Xs.Products.DataFieldNames.OutsourceCode, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.OutsourceCode); }
+            set { SetData(EVROLIA.Products.FieldNames.OutsourceCode, value); }
         }
 
         public String OutsourceName
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.OutsourceName); }
-            set { SetData(_Xs.Products.DataFieldNames.OutsourceName, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.OutsourceName); }
+            set { SetData(EVROLIA.Products.FieldNames.OutsourceName, value); }
         }
 
         public int? StockID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.StockID); }
-            set { SetData(_Xs.Products.DataFieldNames.StockID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.StockID); }
+            set { SetData(EVROLIA.Products.FieldNames.StockID, value); }
         }
 
         public String StockCode
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.StockCode); }
-            set { SetData(_Xs.Products.DataFieldNames.StockCode, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.StockCode); }
+            set { SetData(EVROLIA.Products.FieldNames.StockCode, value); }
         }
 
         public String StockName
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.StockName); }
-            set { SetData(_Xs.Products.DataFieldNames.StockName, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.StockName); }
+            set { SetData(EVROLIA.Products.FieldNames.StockName, value); }
         }
 
         public byte? Type
         {
-            get { return GetData<byte?>(_Xs.Products.DataFieldNames.Type); }
-            set { SetData(_Xs.Products.DataFieldNames.Type, value); }
+            get { return GetData<byte?>(EVROLIA.Products.FieldNames.Type); }
+            set { SetData(EVROLIA.Products.FieldNames.Type, value); }
         }
         public CDIO_Enums_ProductType? Typeß
         {
-            get { return (CDIO_Enums_ProductType?)GetData<byte?>(_Xs.Products.DataFieldNames.Type); }
-            set { SetData(_Xs.Products.DataFieldNames.Type, (byte?)value); }
+            get { return (CDIO_Enums_ProductType?)GetData<byte?>(EVROLIA.Products.FieldNames.Type); }
+            set { SetData(EVROLIA.Products.FieldNames.Type, (byte?)value); }
         }
         public String Barcode
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.Barcode); }
-            set { SetData(_Xs.Products.DataFieldNames.Barcode, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.Barcode); }
+            set { SetData(EVROLIA.Products.FieldNames.Barcode, value); }
         }
 
         public String OutsourceBarcode
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.OutsourceBarcode); }
-            set { SetData(_Xs.Products.DataFieldNames.OutsourceBarcode, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.OutsourceBarcode); }
+            set { SetData(EVROLIA.Products.FieldNames.OutsourceBarcode, value); }
         }
 
         public byte[] Picture
         {
-            get { return GetData<byte[]>(_Xs.Products.DataFieldNames.Picture); }
-            set { SetData(_Xs.Products.DataFieldNames.Picture, value); }
+            get { return GetData<byte[]>(EVROLIA.Products.FieldNames.Picture); }
+            set { SetData(EVROLIA.Products.FieldNames.Picture, value); }
         }
 
         public Single? Length
         {
-            get { return GetData<Single?>(_Xs.Products.DataFieldNames.Length); }
-            set { SetData(_Xs.Products.DataFieldNames.Length, value); }
+            get { return GetData<Single?>(EVROLIA.Products.FieldNames.Length); }
+            set { SetData(EVROLIA.Products.FieldNames.Length, value); }
         }
 
         public int? GroupID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.GroupID); }
-            set { SetData(_Xs.Products.DataFieldNames.GroupID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.GroupID); }
+            set { SetData(EVROLIA.Products.FieldNames.GroupID, value); }
         }
 
         public String GroupCode
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.GroupCode); }
-            set { SetData(_Xs.Products.DataFieldNames.GroupCode, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.GroupCode); }
+            set { SetData(EVROLIA.Products.FieldNames.GroupCode, value); }
         }
 
         public String GroupName
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.GroupName); }
-            set { SetData(_Xs.Products.DataFieldNames.GroupName, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.GroupName); }
+            set { SetData(EVROLIA.Products.FieldNames.GroupName, value); }
         }
 
         public int? SellerGroupID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.SellerGroupID); }
-            set { SetData(_Xs.Products.DataFieldNames.SellerGroupID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.SellerGroupID); }
+            set { SetData(EVROLIA.Products.FieldNames.SellerGroupID, value); }
         }
 
         public String SellerGroupCode
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.SellerGroupCode); }
-            set { SetData(_Xs.Products.DataFieldNames.SellerGroupCode, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.SellerGroupCode); }
+            set { SetData(EVROLIA.Products.FieldNames.SellerGroupCode, value); }
         }
 
         public String SellerGroupName
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.SellerGroupName); }
-            set { SetData(_Xs.Products.DataFieldNames.SellerGroupName, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.SellerGroupName); }
+            set { SetData(EVROLIA.Products.FieldNames.SellerGroupName, value); }
         }
 
         public int? ClassID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.ClassID); }
-            set { SetData(_Xs.Products.DataFieldNames.ClassID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.ClassID); }
+            set { SetData(EVROLIA.Products.FieldNames.ClassID, value); }
         }
 
         public String ClassCode
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.ClassCode); }
-            set { SetData(_Xs.Products.DataFieldNames.ClassCode, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.ClassCode); }
+            set { SetData(EVROLIA.Products.FieldNames.ClassCode, value); }
         }
 
         public String ClassName
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.ClassName); }
-            set { SetData(_Xs.Products.DataFieldNames.ClassName, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.ClassName); }
+            set { SetData(EVROLIA.Products.FieldNames.ClassName, value); }
         }
 
         public String CENumber
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.CENumber); }
-            set { SetData(_Xs.Products.DataFieldNames.CENumber, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.CENumber); }
+            set { SetData(EVROLIA.Products.FieldNames.CENumber, value); }
         }
 
         public Boolean? ReportToUTS
         {
-            get { return GetData<Boolean?>(_Xs.Products.DataFieldNames.ReportToUTS); }
-            set { SetData(_Xs.Products.DataFieldNames.ReportToUTS, value); }
+            get { return GetData<Boolean?>(EVROLIA.Products.FieldNames.ReportToUTS); }
+            set { SetData(EVROLIA.Products.FieldNames.ReportToUTS, value); }
         }
 
         public int? ProcessSequenceID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.ProcessSequenceID); }
-            set { SetData(_Xs.Products.DataFieldNames.ProcessSequenceID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.ProcessSequenceID); }
+            set { SetData(EVROLIA.Products.FieldNames.ProcessSequenceID, value); }
         }
 
         public String ProcessSequenceCode
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.ProcessSequenceCode); }
-            set { SetData(_Xs.Products.DataFieldNames.ProcessSequenceCode, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.ProcessSequenceCode); }
+            set { SetData(EVROLIA.Products.FieldNames.ProcessSequenceCode, value); }
         }
 
         public String ProcessSequenceName
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.ProcessSequenceName); }
-            set { SetData(_Xs.Products.DataFieldNames.ProcessSequenceName, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.ProcessSequenceName); }
+            set { SetData(EVROLIA.Products.FieldNames.ProcessSequenceName, value); }
         }
 
         public int? RawMaterialID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.RawMaterialID); }
-            set { SetData(_Xs.Products.DataFieldNames.RawMaterialID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.RawMaterialID); }
+            set { SetData(EVROLIA.Products.FieldNames.RawMaterialID, value); }
         }
 
         public String RawMaterialCode
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.RawMaterialCode); }
-            set { SetData(_Xs.Products.DataFieldNames.RawMaterialCode, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.RawMaterialCode); }
+            set { SetData(EVROLIA.Products.FieldNames.RawMaterialCode, value); }
         }
 
         public String RawMaterialName
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.RawMaterialName); }
-            set { SetData(_Xs.Products.DataFieldNames.RawMaterialName, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.RawMaterialName); }
+            set { SetData(EVROLIA.Products.FieldNames.RawMaterialName, value); }
         }
 
         public Single? RawMaterialWeight
         {
-            get { return GetData<Single?>(_Xs.Products.DataFieldNames.RawMaterialWeight); }
-            set { SetData(_Xs.Products.DataFieldNames.RawMaterialWeight, value); }
+            get { return GetData<Single?>(EVROLIA.Products.FieldNames.RawMaterialWeight); }
+            set { SetData(EVROLIA.Products.FieldNames.RawMaterialWeight, value); }
         }
 
         public int? RelatedProductID
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.RelatedProductID); }
-            set { SetData(_Xs.Products.DataFieldNames.RelatedProductID, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.RelatedProductID); }
+            set { SetData(EVROLIA.Products.FieldNames.RelatedProductID, value); }
         }
 
         public String RelatedProductCode
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.RelatedProductCode); }
-            set { SetData(_Xs.Products.DataFieldNames.RelatedProductCode, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.RelatedProductCode); }
+            set { SetData(EVROLIA.Products.FieldNames.RelatedProductCode, value); }
         }
 
         public String RelatedProductName
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.RelatedProductName); }
-            set { SetData(_Xs.Products.DataFieldNames.RelatedProductName, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.RelatedProductName); }
+            set { SetData(EVROLIA.Products.FieldNames.RelatedProductName, value); }
         }
 
         public Single? Weight
         {
-            get { return GetData<Single?>(_Xs.Products.DataFieldNames.Weight); }
-            set { SetData(_Xs.Products.DataFieldNames.Weight, value); }
+            get { return GetData<Single?>(EVROLIA.Products.FieldNames.Weight); }
+            set { SetData(EVROLIA.Products.FieldNames.Weight, value); }
         }
 
         public int? ProductionCount
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.ProductionCount); }
-            set { SetData(_Xs.Products.DataFieldNames.ProductionCount, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.ProductionCount); }
+            set { SetData(EVROLIA.Products.FieldNames.ProductionCount, value); }
         }
 
         public byte[] TechnicalDrawing
         {
-            get { return GetData<byte[]>(_Xs.Products.DataFieldNames.TechnicalDrawing); }
-            set { SetData(_Xs.Products.DataFieldNames.TechnicalDrawing, value); }
+            get { return GetData<byte[]>(EVROLIA.Products.FieldNames.TechnicalDrawing); }
+            set { SetData(EVROLIA.Products.FieldNames.TechnicalDrawing, value); }
         }
 
         public String TechnicalDrawingFileName
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.TechnicalDrawingFileName); }
-            set { SetData(_Xs.Products.DataFieldNames.TechnicalDrawingFileName, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.TechnicalDrawingFileName); }
+            set { SetData(EVROLIA.Products.FieldNames.TechnicalDrawingFileName, value); }
         }
 
         public DateTime? TechnicalDrawingChangeDate
         {
-            get { return GetData<DateTime?>(_Xs.Products.DataFieldNames.TechnicalDrawingChangeDate); }
-            set { SetData(_Xs.Products.DataFieldNames.TechnicalDrawingChangeDate, value); }
+            get { return GetData<DateTime?>(EVROLIA.Products.FieldNames.TechnicalDrawingChangeDate); }
+            set { SetData(EVROLIA.Products.FieldNames.TechnicalDrawingChangeDate, value); }
         }
 
         public DateTime? NewProductValidityExpiryDate
         {
-            get { return GetData<DateTime?>(_Xs.Products.DataFieldNames.NewProductValidityExpiryDate); }
-            set { SetData(_Xs.Products.DataFieldNames.NewProductValidityExpiryDate, value); }
+            get { return GetData<DateTime?>(EVROLIA.Products.FieldNames.NewProductValidityExpiryDate); }
+            set { SetData(EVROLIA.Products.FieldNames.NewProductValidityExpiryDate, value); }
         }
 
         public Boolean? Gama
         {
-            get { return GetData<Boolean?>(_Xs.Products.DataFieldNames.Gama); }
-            set { SetData(_Xs.Products.DataFieldNames.Gama, value); }
+            get { return GetData<Boolean?>(EVROLIA.Products.FieldNames.Gama); }
+            set { SetData(EVROLIA.Products.FieldNames.Gama, value); }
         }
 
         public Boolean? AllowOrder
         {
-            get { return GetData<Boolean?>(_Xs.Products.DataFieldNames.AllowOrder); }
-            set { SetData(_Xs.Products.DataFieldNames.AllowOrder, value); }
+            get { return GetData<Boolean?>(EVROLIA.Products.FieldNames.AllowOrder); }
+            set { SetData(EVROLIA.Products.FieldNames.AllowOrder, value); }
         }
 
         public Boolean? FromOutside
         {
-            get { return GetData<Boolean?>(_Xs.Products.DataFieldNames.FromOutside); }
-            set { SetData(_Xs.Products.DataFieldNames.FromOutside, value); }
+            get { return GetData<Boolean?>(EVROLIA.Products.FieldNames.FromOutside); }
+            set { SetData(EVROLIA.Products.FieldNames.FromOutside, value); }
         }
 
         public Boolean? Free
         {
-            get { return GetData<Boolean?>(_Xs.Products.DataFieldNames.Free); }
-            set { SetData(_Xs.Products.DataFieldNames.Free, value); }
+            get { return GetData<Boolean?>(EVROLIA.Products.FieldNames.Free); }
+            set { SetData(EVROLIA.Products.FieldNames.Free, value); }
         }
 
         public Boolean? Promotion
         {
-            get { return GetData<Boolean?>(_Xs.Products.DataFieldNames.Promotion); }
-            set { SetData(_Xs.Products.DataFieldNames.Promotion, value); }
+            get { return GetData<Boolean?>(EVROLIA.Products.FieldNames.Promotion); }
+            set { SetData(EVROLIA.Products.FieldNames.Promotion, value); }
         }
 
         public int? ShelfLife
         {
-            get { return GetData<int?>(_Xs.Products.DataFieldNames.ShelfLife); }
-            set { SetData(_Xs.Products.DataFieldNames.ShelfLife, value); }
+            get { return GetData<int?>(EVROLIA.Products.FieldNames.ShelfLife); }
+            set { SetData(EVROLIA.Products.FieldNames.ShelfLife, value); }
         }
 
         public String Notes
         {
-            get { return GetData<String>(_Xs.Products.DataFieldNames.Notes); }
-            set { SetData(_Xs.Products.DataFieldNames.Notes, value); }
+            get { return GetData<String>(EVROLIA.Products.FieldNames.Notes); }
+            set { SetData(EVROLIA.Products.FieldNames.Notes, value); }
         }
 
         public byte? Status
         {
-            get { return GetData<byte?>(_Xs.Products.DataFieldNames.Status); }
-            set { SetData(_Xs.Products.DataFieldNames.Status, value); }
+            get { return GetData<byte?>(EVROLIA.Products.FieldNames.Status); }
+            set { SetData(EVROLIA.Products.FieldNames.Status, value); }
         }
         public CDIO_Enums_Status? Statusß
         {
-            get { return (CDIO_Enums_Status?)GetData<byte?>(_Xs.Products.DataFieldNames.Status); }
-            set { SetData(_Xs.Products.DataFieldNames.Status, (byte?)value); }
+            get { return (CDIO_Enums_Status?)GetData<byte?>(EVROLIA.Products.FieldNames.Status); }
+            set { SetData(EVROLIA.Products.FieldNames.Status, (byte?)value); }
         }
         public Boolean? Blocked
         {
-            get { return GetData<Boolean?>(_Xs.Products.DataFieldNames.Blocked); }
-            set { SetData(_Xs.Products.DataFieldNames.Blocked, value); }
+            get { return GetData<Boolean?>(EVROLIA.Products.FieldNames.Blocked); }
+            set { SetData(EVROLIA.Products.FieldNames.Blocked, value); }
         }
 
     }

@@ -2,10 +2,6 @@ using Framework.Project.Info;
 using System;
 using Framework.Project.Objects.EVROLIA.Parts.Depots;
 using Framework.Project.Objects.EVROLIA.Depots;
-using Framework.Project.Parts.MyProjectPartInfo_CommonPart.System.DataObjects;
-using Framework.Project.Objects.DepotStocks;
-using Common_Part.Project.Obj;
-using Framework.Project.Parts.Common_Part.Project.Obj;
 using Framework.Serialization;
 namespace Framework.Project.Objects
 {

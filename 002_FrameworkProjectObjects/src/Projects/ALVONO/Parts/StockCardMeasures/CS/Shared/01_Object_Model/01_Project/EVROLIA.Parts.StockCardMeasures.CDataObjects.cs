@@ -2,10 +2,6 @@ using Framework.Project.Info;
 using System;
 using Framework.Project.Objects.EVROLIA.Parts.StockCardMeasures;
 using Framework.Project.Objects.EVROLIA.StockCardMeasures;
-using Framework.Project.Parts.MyProjectPartInfo_CommonPart.System.DataObjects;
-using Framework.Project.Objects.StockCardMeasureValues;
-using Common_Part.Project.Obj;
-using Framework.Project.Parts.Common_Part.Project.Obj;
 using Framework.Serialization;
 namespace Framework.Project.Objects
 {

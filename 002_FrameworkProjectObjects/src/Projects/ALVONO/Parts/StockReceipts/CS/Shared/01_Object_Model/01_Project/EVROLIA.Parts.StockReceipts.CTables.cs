@@ -4,13 +4,8 @@ using Framework.Project.Objects.EVROLIA.Parts.StockReceipts;
 using Framework.Project.Objects.EVROLIA.StockReceipts;
 using Framework.Project.Objects.EVROLIA.StockReceiptStocks;
 using Framework.Project.Objects.EVROLIA.StockCardMeasureValues;
-using Framework.Project.Parts.MyProjectPartInfo_CommonPart.System.DataObjects;
 using Framework.Project.Objects.EVROLIA.StockGroups;
 using Framework.Project.Objects.EVROLIA.StockCards;
-using Framework.Project.Objects.Depots;
-using Framework.Project.Objects.ReceiptStatuses;
-using Common_Part.Project.Obj;
-using Framework.Project.Parts.Common_Part.Project.Obj;
 using Framework.Serialization;
 namespace Framework.Project.Objects
 {
