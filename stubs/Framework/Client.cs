@@ -11,7 +11,7 @@ namespace Framework.Project.Client
 {
     public class CClientPartTable
     {
-        public CClientPartTable(CClientPart part, CPartTableInfo objectInfo, DataTable table)
+        internal void Initialize(CClientPart part, CPartTableInfo objectInfo, DataTable table)
         {
             Part = part;
             ObjectInfo = objectInfo;
@@ -20,11 +20,11 @@ namespace Framework.Project.Client
             ActiveView = new DataView(table);
         }
 
-        public CClientPart Part { get; }
-        public CPartTableInfo ObjectInfo { get; }
-        public DataTable Table { get; }
-        public DataView DefaultView { get; }
-        public DataView ActiveView { get; }
+        public CClientPart Part { get; private set; }
+        public CPartTableInfo ObjectInfo { get; private set; }
+        public DataTable Table { get; private set; }
+        public DataView DefaultView { get; private set; }
+        public DataView ActiveView { get; private set; }
         public int Position { get; set; } = -1;
 
         public int Count => DefaultView.Count;

@@ -224,7 +224,7 @@ namespace EVROLIA.Server.Library
             if (CUtils.RealApplicationType == CApplicationType.Portable)
             {
                 var SellerOrders = ObjectInfo.ToTable<CDIO_Tables_SellerOrders>();
-                CConditionItemInfo.Create(Filter, SellerOrders.OrderStatus, CCompareOperator.NotEqual, CDIO_Enums.SellerOrderStatus.Completed);
+                CConditionItemInfo.Create(Filter, SellerOrders.OrderStatus, CCompareOperator.NotEqual, CDIO_Enums_SellerOrderStatus.Shipped);
                 CConditionItemInfo.Create(Filter, SellerOrders.Cancelled, false);
             }
         }
@@ -313,7 +313,7 @@ namespace EVROLIA.Server.Library
                             SellerOrders.OrderTime.Caption + " = " + ActiveSellerOrders.OrderTime + Environment.NewLine +
                             SellerOrders.OrderType.Caption + " = " + SellerOrders.OrderType.ConstantInfo.Values.GetCaption(ActiveSellerOrders.OrderType, false) + Environment.NewLine +
                             SellerOrders.OrderStatus.Caption + " = " + SellerOrders.OrderStatus.ConstantInfo.Values.GetCaption(ActiveSellerOrders.OrderStatus, false) + Environment.NewLine +
-                            ((ActiveSellerOrders.OrderStatusß == CDIO_Enums.SellerOrderStatus.Completed && ActiveSellerOrders.ShippingTime != null) ? (SellerOrders.ShippingTime.Caption + " = " + ActiveSellerOrders.ShippingTime + Environment.NewLine) : null) +
+                            ((ActiveSellerOrders.OrderStatusß == CDIO_Enums_SellerOrderStatus.Shipped && ActiveSellerOrders.ShippingTime != null) ? (SellerOrders.ShippingTime.Caption + " = " + ActiveSellerOrders.ShippingTime + Environment.NewLine) : null) +
                             SellerOrders.Explanation.Caption + " = " + ActiveSellerOrders.Explanation);
                     }
                     #endregion
@@ -321,7 +321,7 @@ namespace EVROLIA.Server.Library
                     #region ToSeller
                     if (!String.IsNullOrEmpty(ActiveSellerOrders.EMail))
                     {
-                        if (IsNew && ActiveSellerOrders.SourceID != 0 || ActiveSellerOrders.OrderStatusß == CDIO_Enums.SellerOrderStatus.Completed)
+                        if (IsNew && ActiveSellerOrders.SourceID != 0 || ActiveSellerOrders.OrderStatusß == CDIO_Enums_SellerOrderStatus.Shipped)
                         {
                             var Text =
                                 String.Format(IsNew ? EVROLIA.Texts.NewNotSentProductsSellerOrderMailMessage.Caption : EVROLIA.Texts.OrderShippedEMailText.Caption, ActiveSellerOrders.SourceID, ActiveSellerOrders.ID) + Environment.NewLine + Environment.NewLine +
@@ -330,7 +330,7 @@ namespace EVROLIA.Server.Library
                                 SellerOrders.OrderTime.Caption + " = " + ActiveSellerOrders.OrderTime + Environment.NewLine +
                                 SellerOrders.OrderType.Caption + " = " + SellerOrders.OrderType.ConstantInfo.Values.GetCaption(ActiveSellerOrders.OrderType, false) + Environment.NewLine +
                                 SellerOrders.OrderStatus.Caption + " = " + SellerOrders.OrderStatus.ConstantInfo.Values.GetCaption(ActiveSellerOrders.OrderStatus, false) + Environment.NewLine +
-                                ((ActiveSellerOrders.OrderStatusß == CDIO_Enums.SellerOrderStatus.Completed && ActiveSellerOrders.ShippingTime != null) ? (SellerOrders.ShippingTime.Caption + " = " + ActiveSellerOrders.ShippingTime + Environment.NewLine) : null) +
+                                ((ActiveSellerOrders.OrderStatusß == CDIO_Enums_SellerOrderStatus.Shipped && ActiveSellerOrders.ShippingTime != null) ? (SellerOrders.ShippingTime.Caption + " = " + ActiveSellerOrders.ShippingTime + Environment.NewLine) : null) +
                                 SellerOrders.Explanation.Caption + " = " + ActiveSellerOrders.Explanation;
 
                             foreach (DataRowView DataRowView in Tables[SellerOrderProducts.Object].DefaultView)

@@ -111,7 +111,7 @@ namespace EVROLIA.Client.Library
             if (result)
             {
                 WorkOrderAssemblyProductsChanges = this.ToObject<CDIO_WorkOrders_Part>(false, true).WorkOrderAssemblyProducts.Table.GetChanges();
-                if (this.ActiveRowView.ToObject<CDIO_Parts_WorkOrders_Tables_WorkOrders_Data>(true).Statusß == CDIO_Enums_WorkOrderStatus.InProcess)
+                if (this.ActiveRowView.ToObject<CDIO_Parts_WorkOrders_Tables_WorkOrders_Data>(true).Statusß == CDIO_Enums_WorkOrderStatus.Started)
                 {
                     List<CWorkOrderAssemblyProductInfo> workOrderAssemblyProductsInfo = new List<CWorkOrderAssemblyProductInfo>();
                     foreach (DataRowView view in this.ToObject<CDIO_WorkOrders_Part>(false, true).WorkOrderAssemblyProducts.DefaultView)
@@ -171,7 +171,7 @@ namespace EVROLIA.Client.Library
                     }
                 }
                 CDIO_Parts_WorkOrders_Tables_WorkOrders_Data workOrder = this.ActiveRowView.ToObject<CDIO_Parts_WorkOrders_Tables_WorkOrders_Data>(true);
-                if (workOrder.ProductType.Value == CDIO_Enums_WorkOrderProductType.Product)
+                if (workOrder.ProductTypeß == CDIO_Enums_ProductType.Product)
                 {
                     if (workOrder.MachineID.Value != 0)
                     {

@@ -34,7 +34,7 @@ namespace EVROLIA.Client.Library
                     var View = this.AddNewRowView().ToObject<CDIO_UnManagedViews_LotNumberSearchResult_Data>();
                     View.RowID = Record.RowID;
                     View.ID = Record.ID;
-                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.WorkOrder;
+                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.WorkOrders;
                     View.Time = Record.RowCreateTime;
                     View.LotNumber = Common.Library.CDIOCommon.SearchLotNumber;
                     View.Code = Record.ProductCode;
@@ -65,7 +65,7 @@ namespace EVROLIA.Client.Library
                     var View = this.AddNewRowView().ToObject<CDIO_UnManagedViews_LotNumberSearchResult_Data>();
                     View.RowID = Record.RowID;
                     View.ID = Record.WorkOrderID;
-                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.AssemblyProduct;
+                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.AssemblyProducts;
                     View.Time = Record.RowCreateTime;
                     View.LotNumber = Common.Library.CDIOCommon.SearchLotNumber;
                     View.Code = Record.Code;
@@ -98,7 +98,7 @@ namespace EVROLIA.Client.Library
                     var View = this.AddNewRowView().ToObject<CDIO_UnManagedViews_LotNumberSearchResult_Data>();
                     View.RowID = Record.RowID;
                     View.ID = Record.RowID;
-                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.Stock;
+                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.DepotStocks;
                     View.Time = Record.RowCreateTime;
                     View.LotNumber = Common.Library.CDIOCommon.SearchLotNumber;
                     View.Code = Record.StockCode;
@@ -140,7 +140,7 @@ namespace EVROLIA.Client.Library
                     var View = this.AddNewRowView().ToObject<CDIO_UnManagedViews_LotNumberSearchResult_Data>();
                     View.RowID = Record.RowID;
                     View.ID = Record.OrderID;
-                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.SellerOrder;
+                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.SellerOrders;
                     View.Time = Record.RowCreateTime;
                     View.LotNumber = Common.Library.CDIOCommon.SearchLotNumber;
                     View.Place = (Table.DefaultView.Count > 0 ? Table.DefaultView[0].ToObject<CDIO_Tables_SellerOrders_Data>().SellerName : "");
@@ -190,7 +190,7 @@ namespace EVROLIA.Client.Library
                     var View = this.AddNewRowView().ToObject<CDIO_UnManagedViews_LotNumberSearchResult_Data>();
                     View.RowID = Record.RowID;
                     View.ID = Record.ReceiptID;
-                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.StockReceipt;
+                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.StockReceipts;
                     View.Time = Record.RowCreateTime;
                     View.LotNumber = Common.Library.CDIOCommon.SearchLotNumber;
                     View.Code = Record.StockCode;
@@ -238,7 +238,7 @@ namespace EVROLIA.Client.Library
                     var View = this.AddNewRowView().ToObject<CDIO_UnManagedViews_LotNumberSearchResult_Data>();
                     View.RowID = Record.RowID;
                     View.ID = Record.ReceiptID;
-                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.DepotCountingReceipt;
+                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.DepotCountingReceipts;
                     View.Time = Record.RowCreateTime;
                     View.LotNumber = Common.Library.CDIOCommon.SearchLotNumber;
                     View.Code = TableRecord == null ? "" : TableRecord.StockCode;
@@ -279,7 +279,7 @@ namespace EVROLIA.Client.Library
                     var View = this.AddNewRowView().ToObject<CDIO_UnManagedViews_LotNumberSearchResult_Data>();
                     View.RowID = Record.RowID;
                     View.ID = Record.OperationID;
-                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.Gama;
+                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.GamaOperations;
                     View.Time = Record.RowCreateTime;
                     View.LotNumber = Common.Library.CDIOCommon.SearchLotNumber;
                     View.Code = Record.ProductCode;
@@ -315,7 +315,7 @@ namespace EVROLIA.Client.Library
                     var View = this.AddNewRowView().ToObject<CDIO_UnManagedViews_LotNumberSearchResult_Data>();
                     View.RowID = Record.RowID;
                     View.ID = Record.OrderID;
-                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.Outsource;
+                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.OutsourceOrders;
                     View.Time = Record.RowCreateTime;
                     View.LotNumber = Common.Library.CDIOCommon.SearchLotNumber;
                     View.Code = Record.ProductCode;
@@ -346,7 +346,7 @@ namespace EVROLIA.Client.Library
                     var View = this.AddNewRowView().ToObject<CDIO_UnManagedViews_LotNumberSearchResult_Data>();
                     View.RowID = Record.RowID;
                     View.ID = Record.ReturnID;
-                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.FailedProductReturn;
+                    View.Partß = CDIO_Enums_LotNumberSearchResultPart.FailedProductReturns;
                     View.Time = Record.RowCreateTime;
                     View.LotNumber = Common.Library.CDIOCommon.SearchLotNumber;
                     View.Code = Record.ProductCode;

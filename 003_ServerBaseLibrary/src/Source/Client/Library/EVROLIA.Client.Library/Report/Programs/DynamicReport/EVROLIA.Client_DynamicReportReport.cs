@@ -18,7 +18,7 @@ namespace EVROLIA.Client.Library.Report {
 			var Depots = Parameters["Depots"].Value as int[];
 			var BringProductAssemblyProducts = (bool)Parameters["BringProductAssemblyProducts"].Value;
 
-			var DynamicReportConditionInfo = new CConditionInfo(ObjectInfo.ObjectInfo.Fields, Operator);
+			var DynamicReportConditionInfo = new CConditionInfo(ObjectInfo.ObjectInfo.Fields, (CLogicOperator)Operator);
 			var ListDepotStocks_Reference = ObjectInfo.ObjectInfo.ToManagedView<CDIO_ManagedViews_DepotStocks>();
 
 
