@@ -34,6 +34,7 @@ namespace Framework.Project.Info
     {
         string ContainerNameOf { get; }
         Type ObjectType { get; }
+        object ObjectOf { get; }
         void Attach(object value);
     }
 
@@ -76,7 +77,17 @@ namespace Framework.Project.Info
 
         public void Add(T item)
         {
+            if (item.Owner == null)
+                item.Owner = Owner ?? this;
             items.Add(item);
+        }
+
+        /// <summary>While the host reads the definition out of the project's classes, a name asked for is added.</summary>
+        protected virtual T CreateItem(string name)
+        {
+            T item = (T)Activator.CreateInstance(typeof(T), true);
+            item.Name = name;
+            return item;
         }
 
         public int Count => items.Count;
@@ -90,8 +101,10 @@ namespace Framework.Project.Info
             get
             {
                 T item = items.FirstOrDefault(i => String.Equals(i.Name, name, StringComparison.OrdinalIgnoreCase));
+                if (item == null && CDefinitionDiscovery.Active)
+                    Add(item = CreateItem(name));
                 if (item == null && throwExceptionIfNotFound)
-                    throw new KeyNotFoundException(String.Format("{0} '{1}' not found in '{2}'", typeof(T).Name, name, Name));
+                    throw new KeyNotFoundException(String.Format("{0} '{1}' not found in '{2}'", typeof(T).Name, name, Name ?? Owner?.Name));
                 return item;
             }
         }
@@ -113,6 +126,7 @@ namespace Framework.Project.Info
 
         string IContainer.ContainerNameOf => ContainerName;
         Type IContainer.ObjectType => typeof(T);
+        object IContainer.ObjectOf => Object;
         void IContainer.Attach(object value) { Object = (T)value; }
 
         public static implicit operator T(CObjectContainer<T> container) => container?.Object;
@@ -126,6 +140,7 @@ namespace Framework.Project.Info
 
         string IContainer.ContainerNameOf => ContainerName;
         Type IContainer.ObjectType => typeof(T);
+        object IContainer.ObjectOf => Object;
         void IContainer.Attach(object value) { Object = (T)value; }
 
         public void Dispose()
@@ -147,16 +162,24 @@ namespace Framework.Project.Info
 
         string IContainer.ContainerNameOf => ContainerName;
         Type IContainer.ObjectType => typeof(T);
+        object IContainer.ObjectOf => Object;
         void IContainer.Attach(object value) { Object = (T)value; }
 
         public TValue GetData<TValue>(string fieldName)
         {
+            if (Object is CFieldRecorder recorder)
+            {
+                recorder.Record(fieldName, typeof(TValue));
+                return default(TValue);
+            }
             object value = RowView != null ? RowView[fieldName] : Row[fieldName];
             return (TValue)CDataConvert.To(value, typeof(TValue));
         }
 
         public void SetData(string fieldName, object value)
         {
+            if (Object is CFieldRecorder)
+                return;
             object cell = value ?? (object)DBNull.Value;
             DataColumn column = Row.Table.Columns[fieldName];
             if (column != null && value != null && column.DataType != value.GetType())
@@ -185,6 +208,7 @@ namespace Framework.Project.Info
 
         string IContainer.ContainerNameOf => ContainerName;
         Type IContainer.ObjectType => typeof(DataTable);
+        object IContainer.ObjectOf => Table;
         void IContainer.Attach(object value) { Table = (DataTable)value; }
 
         public DataColumn GetColumn(string columnName)
@@ -193,7 +217,25 @@ namespace Framework.Project.Info
         }
     }
 
-    internal static class CDataConvert
+    /// <summary>Set while the host reads the project's definition out of its compiled classes.</summary>
+    public static class CDefinitionDiscovery
+    {
+        [ThreadStatic]
+        public static bool Active;
+    }
+
+    /// <summary>Stands where a row would, to learn which fields a data class reads and with which types.</summary>
+    public class CFieldRecorder
+    {
+        public List<KeyValuePair<string, Type>> Fields { get; } = new List<KeyValuePair<string, Type>>();
+
+        public void Record(string fieldName, Type type)
+        {
+            Fields.Add(new KeyValuePair<string, Type>(fieldName, type));
+        }
+    }
+
+    public static class CDataConvert
     {
         public static object To(object value, Type type)
         {

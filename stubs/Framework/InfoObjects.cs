@@ -10,22 +10,40 @@ namespace Framework.Project.Info
 {
     public class CProjectInfo : CBaseInfo
     {
+        public CProjectInfo()
+        {
+            Databases = new CDatabaseInfoList { Owner = this, Name = "Databases" };
+            Assemblies = new CAssemblyInfoList { Owner = this, Name = "Assemblies" };
+            Commands = new CCommandInfoList { Owner = this, Name = "Commands" };
+            Tables = new CTableInfoList { Owner = this, Name = "Tables" };
+            ManagedViews = new CDataObjectInfoList<CManagedViewInfo> { Owner = this, Name = "ManagedViews" };
+            UnManagedViews = new CDataObjectInfoList<CUnManagedViewInfo> { Owner = this, Name = "UnManagedViews" };
+            UnitedViews = new CDataObjectInfoList<CUnitedViewInfo> { Owner = this, Name = "UnitedViews" };
+            SqlCommands = new CSqlCommandInfoList { Owner = this, Name = "SqlCommands" };
+            Parts = new CPartInfoList { Owner = this, Name = "Parts" };
+            Constants = new CConstantInfoList { Owner = this, Name = "Constants" };
+            Texts = new CTextInfoList { Owner = this, Name = "Texts" };
+            Images = new CImageInfoList { Owner = this, Name = "Images" };
+            Reports = new CReportInfoList { Owner = this, Name = "Reports" };
+            Roles = new CRoleInfoList { Owner = this, Name = "Roles" };
+        }
+
         public int ID { get; set; }
         public CProjectInfoList Projects { get; set; }
-        public CDatabaseInfoList Databases { get; } = new CDatabaseInfoList();
-        public CAssemblyInfoList Assemblies { get; } = new CAssemblyInfoList();
-        public CCommandInfoList Commands { get; } = new CCommandInfoList();
-        public CTableInfoList Tables { get; } = new CTableInfoList();
-        public CDataObjectInfoList<CManagedViewInfo> ManagedViews { get; } = new CDataObjectInfoList<CManagedViewInfo>();
-        public CDataObjectInfoList<CUnManagedViewInfo> UnManagedViews { get; } = new CDataObjectInfoList<CUnManagedViewInfo>();
-        public CDataObjectInfoList<CUnitedViewInfo> UnitedViews { get; } = new CDataObjectInfoList<CUnitedViewInfo>();
-        public CSqlCommandInfoList SqlCommands { get; } = new CSqlCommandInfoList();
-        public CPartInfoList Parts { get; } = new CPartInfoList();
-        public CConstantInfoList Constants { get; } = new CConstantInfoList();
-        public CTextInfoList Texts { get; } = new CTextInfoList();
-        public CImageInfoList Images { get; } = new CImageInfoList();
-        public CReportInfoList Reports { get; } = new CReportInfoList();
-        public CRoleInfoList Roles { get; } = new CRoleInfoList();
+        public CDatabaseInfoList Databases { get; }
+        public CAssemblyInfoList Assemblies { get; }
+        public CCommandInfoList Commands { get; }
+        public CTableInfoList Tables { get; }
+        public CDataObjectInfoList<CManagedViewInfo> ManagedViews { get; }
+        public CDataObjectInfoList<CUnManagedViewInfo> UnManagedViews { get; }
+        public CDataObjectInfoList<CUnitedViewInfo> UnitedViews { get; }
+        public CSqlCommandInfoList SqlCommands { get; }
+        public CPartInfoList Parts { get; }
+        public CConstantInfoList Constants { get; }
+        public CTextInfoList Texts { get; }
+        public CImageInfoList Images { get; }
+        public CReportInfoList Reports { get; }
+        public CRoleInfoList Roles { get; }
     }
 
     public class CProjectInfoList : CNamedObjectList<CProjectInfo> { }
@@ -83,7 +101,15 @@ namespace Framework.Project.Info
 
     public class CConstantInfo : CBaseInfo
     {
-        public CConstantValueList Values { get; } = new CConstantValueList();
+        public CConstantInfo()
+        {
+            Values = new CConstantValueList { Owner = this };
+        }
+
+        public CConstantValueList Values { get; }
+
+        /// <summary>The project's enum that gives the values.</summary>
+        public Type EnumType { get; set; }
     }
 
     public class CConstantInfoList : CNamedObjectList<CConstantInfo> { }
@@ -95,6 +121,9 @@ namespace Framework.Project.Info
         public CConstantInfo ConstantInfo { get; set; }
         public string Caption { get; set; }
         public bool Hidden { get; private set; }
+
+        /// <summary>Whether the type came from the project's classes (else it is the default, String).</summary>
+        internal bool Typed { get; set; }
 
         public CDataObjectInfo DataObject => Owner as CDataObjectInfo;
 
@@ -108,6 +137,13 @@ namespace Framework.Project.Info
 
     public class CFieldInfoList : CNamedObjectList<CFieldInfo>
     {
+        internal bool PartFields { get; set; }
+
+        protected override CFieldInfo CreateItem(string name)
+        {
+            return PartFields ? new CPartFieldInfo { Name = name, Caption = name } : new CFieldInfo { Name = name, Caption = name };
+        }
+
         public CFieldInfoList() { }
 
         public CFieldInfoList(params CFieldInfo[] fields) : base(fields) { }
@@ -115,9 +151,14 @@ namespace Framework.Project.Info
 
     public class CDataObjectInfo : CBaseInfo
     {
-        public CFieldInfoList Fields { get; } = new CFieldInfoList();
+        public CDataObjectInfo()
+        {
+            Fields = new CFieldInfoList { Owner = this };
+        }
 
-        public CProjectInfo ProjectInfo => Owner?.Owner as CProjectInfo;
+        public CFieldInfoList Fields { get; }
+
+        public CProjectInfo ProjectInfo => Owner as CProjectInfo;
 
         public CFieldInfo this[string name] => Fields[name, false];
 
@@ -139,12 +180,17 @@ namespace Framework.Project.Info
 
     public class CPartDataObjectInfo : CBaseInfo
     {
-        public CFieldInfoList Fields { get; } = new CFieldInfoList();
+        public CPartDataObjectInfo()
+        {
+            Fields = new CFieldInfoList { Owner = this, PartFields = true };
+        }
+
+        public CFieldInfoList Fields { get; }
 
         /// <summary>The table or view of the project that this part data object shows.</summary>
         public CDataObjectInfo DataObject { get; set; }
 
-        public CPartInfo PartInfo => Owner?.Owner as CPartInfo;
+        public CPartInfo PartInfo => Owner as CPartInfo;
 
         public CPartFieldInfo this[string name] => (CPartFieldInfo)Fields[name, false];
 
@@ -164,10 +210,18 @@ namespace Framework.Project.Info
 
     public class CPartInfo : CBaseInfo
     {
-        public CPartTableInfoList Tables { get; } = new CPartTableInfoList();
-        public CPartFormInfoList Forms { get; } = new CPartFormInfoList();
-        public CPartCommandInfoList Commands { get; } = new CPartCommandInfoList();
-        public CPartDataObjectInfoList DataObjects { get; } = new CPartDataObjectInfoList();
+        public CPartInfo()
+        {
+            Tables = new CPartTableInfoList { Owner = this };
+            Forms = new CPartFormInfoList { Owner = this };
+            Commands = new CPartCommandInfoList { Owner = this };
+            DataObjects = new CPartDataObjectInfoList { Owner = this };
+        }
+
+        public CPartTableInfoList Tables { get; }
+        public CPartFormInfoList Forms { get; }
+        public CPartCommandInfoList Commands { get; }
+        public CPartDataObjectInfoList DataObjects { get; }
 
         public CPartTableInfo MainTable => Tables.FirstOrDefault(t => t.ParentTable == null);
     }

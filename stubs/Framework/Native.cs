@@ -4,38 +4,112 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using Framework.Project.Common;
+using Framework.Project.Data;
+using Framework.Project.Data.Schema;
 using Framework.Project.Info;
 
 namespace Framework.Project.Adapter.Native
 {
-    public class CNativeProjectAdapter : CProjectAdapterBase
+    public class CNativeProjectAdapter : CProjectAdapterBase, IDisposable
     {
+        internal CNativeProjectAdapter(string databaseFile, Assembly commonLibrary)
+        {
+            Projects = CProjectDefinition.Create(commonLibrary);
+            ProjectInfo = Projects.First();
+            Database = new CDatabase(databaseFile);
+        }
+
+        public CDatabase Database { get; private set; }
+
+        /// <summary>Raised after a user is authenticated; the sender is this adapter.</summary>
+        public event EventHandler<CAfterAuthenticateEventArgs> AfterAuthenticate;
+
+        /// <summary>Signs the user of this project in by user name; an unknown user is refused with a message.</summary>
+        public bool Authenticate(string userName, out string message)
+        {
+            CTableInfo users = Projects[CProjectDefinition.DesignerProjectName].Tables["Users"];
+            DataTable user = Database.Select(users, null, new CConditionInfo(users.Fields,
+                new CConditionItemInfo(users.Fields["ProjectID"], ProjectInfo.ID),
+                new CConditionItemInfo(users.Fields["UserName"], userName)), 0, 1, null);
+            if (user.Rows.Count == 0)
+            {
+                message = String.Format("User '{0}' is not a user of project {1}.", userName, ProjectInfo.Name);
+                return false;
+            }
+            var userInfo = new CUserInfo { ID = (int)user.Rows[0]["UserID"], UserName = userName, FullName = user.Rows[0]["FullName"] as string };
+            CTableInfo roles = Projects[CProjectDefinition.DesignerProjectName].Tables["UserRoles"];
+            foreach (DataRow role in Database.Select(roles, null, new CConditionInfo(roles.Fields,
+                new CConditionItemInfo(roles.Fields["ProjectID"], ProjectInfo.ID),
+                new CConditionItemInfo(roles.Fields["UserID"], userInfo.ID)), 0, 0, null).Rows)
+                userInfo.Roles.Add((string)role["RoleName"]);
+            UserInfo = userInfo;
+            message = null;
+            AfterAuthenticate?.Invoke(this, new CAfterAuthenticateEventArgs());
+            return true;
+        }
+
         protected override DataTable Load(CDataObjectInfo dataObject, CFieldInfoList fields, CConditionInfo condition, int firstRow, int rowCount, COrderedFieldInfoList orderedFields)
         {
-            throw new NotSupportedException("Database: issue 3");
+            return Database.Select(dataObject, fields, condition, firstRow, rowCount, orderedFields);
         }
 
         public override object LoadScalar(CFieldInfo field, CConditionInfo condition, COrderedFieldInfoList orderedFields = null)
         {
-            throw new NotSupportedException("Database: issue 3");
+            CDataObjectInfo dataObject = field.Owner as CDataObjectInfo ?? (field.Owner as CPartDataObjectInfo)?.DataObject;
+            return Database.Scalar(dataObject, field.Name, condition, orderedFields);
         }
 
         public override void UpdateTable(CDataObjectInfo dataObject, DataTable table)
         {
-            throw new NotSupportedException("Database: issue 3");
+            Database.Update(dataObject, table, UserInfo?.ID ?? 0, GetTime());
         }
 
         public void UnInitializeAndUnloadScriptDomain()
         {
+            Dispose();
+        }
+
+        public void Dispose()
+        {
+            Database?.Dispose();
+            Database = null;
         }
     }
 
+    /// <summary>The host application: the project's libraries, its database file, and the adapters on it.</summary>
     public static class CNativeProjectApplication
     {
+        public static string DatabaseFile { get; private set; }
+        public static List<Assembly> Libraries { get; } = new List<Assembly>();
+
+        public static Assembly CommonLibrary => Libraries.First(a => a.GetType("Framework.Project.Objects.CDIO") != null);
+
+        public static void Initialize(string databaseFile, params Assembly[] libraries)
+        {
+            DatabaseFile = databaseFile;
+            Libraries.Clear();
+            Libraries.AddRange(libraries);
+        }
+
         public static CNativeProjectAdapter CreateProjectAdapter(bool authenticate)
         {
-            throw new NotSupportedException("Database: issue 10");
+            return new CNativeProjectAdapter(DatabaseFile, CommonLibrary);
+        }
+
+        /// <summary>Creates or extends the project's tables, raises AfterSynchronizeDatabase, then records the project's version.</summary>
+        public static void SynchronizeDatabase()
+        {
+            using (CNativeProjectAdapter adapter = CreateProjectAdapter(false))
+            {
+                foreach (CProjectInfo project in adapter.Projects)
+                    adapter.Database.CreateTables(project);
+                CDatabaseInfo database = adapter.ProjectInfo.Databases[adapter.ProjectInfo.Name, true];
+                CDbSchemaSynchronizer.RaiseAfterSynchronizeDatabase(adapter, new CDbSchemaSynchorizeDatabaseEventArgs(adapter.Database.Connection, DatabaseFile, "SQLite", database));
+                if (CApplicationSettings.Default.Versions.TryGetValue(adapter.ProjectInfo.ID, out Version version))
+                    adapter.Database.SetVersion(database.Name, version.ToString());
+            }
         }
     }
 

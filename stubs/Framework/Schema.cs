@@ -37,7 +37,11 @@ namespace Framework.Project.Data.Schema
     {
         public static string GetDatabaseVersion(DbConnection connection, object accessInfo, object databaseType, CDatabaseInfo databaseInfo, bool throwException)
         {
-            throw new NotSupportedException("Database: issue 10");
+            using (var command = connection.CreateCommand())
+            {
+                command.CommandText = "SELECT Version FROM " + CDatabase.VersionTable + " WHERE DatabaseName = '" + databaseInfo.Name.Replace("'", "''") + "'";
+                return command.ExecuteScalar() as string ?? "0.0.0.0";
+            }
         }
     }
 }
