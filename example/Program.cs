@@ -1,11 +1,17 @@
 // The example host: does the host's part of starting EVROLIA and then runs typed commands (JOBS.md J0).
 using System;
+using System.Data;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using EVROLIA.Common.Library;
 using EVROLIA.Server.Library;
 using Framework.Project.Adapter.Native;
+using Framework.Project.Client;
+using Framework.Project.Common;
 using Framework.Project.Info;
+using Framework.Utils;
 
 namespace EVROLIA.Host
 {
@@ -26,6 +32,9 @@ namespace EVROLIA.Host
     public class CHostSession
     {
         public CNativeProjectAdapter ProjectAdapter { get; private set; }
+        public CClientPart Part { get; private set; }
+        private TextWriter output = TextWriter.Null;
+        private bool reported;
 
         public static CHostSession Start(string databaseFile)
         {
@@ -37,11 +46,13 @@ namespace EVROLIA.Host
             session.ProjectAdapter.AfterAuthenticate += CDIOCommon.AfterAuthenticate;
             CDIOServer.Initialize();
             CNativeProjectApplication.SynchronizeDatabase();
+            CProjectHelper.MailSent += (sender, mail) => session.output.WriteLine("Mail to " + mail.To + ": " + mail.Subject + Environment.NewLine + mail.Body);
             return session;
         }
 
         public int Run(TextReader input, TextWriter output)
         {
+            this.output = output;
             string line;
             while ((line = input.ReadLine()) != null)
             {
@@ -52,6 +63,7 @@ namespace EVROLIA.Host
                     break;
                 try
                 {
+                    reported = false;
                     Execute(words, output);
                 }
                 catch (Exception e)
@@ -81,10 +93,156 @@ namespace EVROLIA.Host
                             if (field.Hidden)
                                 output.WriteLine("Hidden: " + table.Name + "." + field.Name);
                     break;
+                case "open" when words.Length == 2 || words.Length == 3:
+                    CPartInfo partInfo = ProjectAdapter.ProjectInfo.Parts[words[1]];
+                    if (partInfo == null)
+                    {
+                        output.WriteLine("Unknown part: " + words[1]);
+                        break;
+                    }
+                    Part?.Dispose();
+                    Part = CClientPart.Create(ProjectAdapter, partInfo, null);
+                    Part.ShowMessage += (sender, e) => output.WriteLine("Message: " + e.Text);
+                    if (words.Length == 3)
+                        Part.LoadRecord(Part.MainTable.ObjectInfo["ID", true], Int32.Parse(words[2]));
+                    output.WriteLine("Opened " + partInfo.Name + " (" + Part.GetType().Name + "), " + Part.MainTable.Count + " record(s)");
+                    break;
+                case "new" when words.Length == 1 && HasPart():
+                    Part.NewRecord();
+                    output.WriteLine("New record, ID = " + Part.ActiveRowView["ID"]);
+                    break;
+                case "add" when words.Length == 2 && HasTable(words[1], out CClientPartTable table):
+                    table.AddNewRowView();
+                    output.WriteLine("Added row " + table.Position + " to " + words[1]);
+                    break;
+                case "row" when words.Length == 3 && HasTable(words[1], out CClientPartTable table):
+                    int position = Int32.Parse(words[2]);
+                    if (position < 0 || position >= table.ActiveCount)
+                        output.WriteLine(words[1] + " has no row " + position);
+                    else
+                        table.Position = position;
+                    break;
+                case "set" when words.Length >= 4 && HasTable(words[1], out CClientPartTable table):
+                    DataColumn column = table.Table.Columns[words[2]];
+                    if (column == null)
+                        output.WriteLine("Unknown field: " + words[1] + "." + words[2]);
+                    else if (table.ActiveRowView == null)
+                        output.WriteLine(words[1] + " has no active row");
+                    else
+                    {
+                        string text = String.Join(" ", words.Skip(3));
+                        object value;
+                        try
+                        {
+                            value = Parse(text, column.DataType);
+                        }
+                        catch (FormatException)
+                        {
+                            output.WriteLine("Wrong value for " + words[1] + "." + column.ColumnName + " (" + column.DataType.Name + "): " + text);
+                            break;
+                        }
+                        DataRowView row = table.ActiveRowView;
+                        row[column.ColumnName] = value;
+                        row.EndEdit();
+                    }
+                    break;
+                case "delete" when words.Length == 2 && HasTable(words[1], out CClientPartTable table):
+                    if (table.ActiveRowView == null)
+                        output.WriteLine(words[1] + " has no active row");
+                    else
+                        table.ActiveRowView.Delete();
+                    break;
+                case "save" when words.Length == 1 && HasPart():
+                    output.WriteLine(Part.SaveRecord() ? "Saved." : "Not saved.");
+                    break;
+                case "show" when words.Length == 2 && HasTable(words[1], out CClientPartTable table):
+                    DataView view = table.ActiveView;
+                    for (int i = 0; i < view.Count; i++)
+                        output.WriteLine(words[1] + " " + i + (i == table.Position ? "*" : "") + ": " + Describe(view[i].Row));
+                    break;
+                case "list" when words.Length == 2:
+                    List(words[1]);
+                    break;
                 default:
-                    output.WriteLine("Unknown command: " + String.Join(" ", words));
+                    if (!reported)
+                        output.WriteLine("Unknown command: " + String.Join(" ", words));
                     break;
             }
+        }
+
+        private bool HasPart()
+        {
+            if (Part == null)
+                Report("No part is open");
+            return Part != null;
+        }
+
+        private bool HasTable(string name, out CClientPartTable table)
+        {
+            table = Part?.Tables[name];
+            if (HasPart() && table == null)
+                Report("Unknown table: " + name);
+            return table != null;
+        }
+
+        private void Report(string text)
+        {
+            output.WriteLine(text);
+            reported = true;
+        }
+
+        private void List(string partName)
+        {
+            CPartInfo partInfo = ProjectAdapter.ProjectInfo.Parts[partName];
+            if (partInfo == null)
+            {
+                output.WriteLine("Unknown part: " + partName);
+                return;
+            }
+            CDataObjectInfo objectInfo = partInfo.MainTable.DataObject;
+            DataTable records;
+            if (CUtils.RealApplicationType == CApplicationType.Portable)
+            {
+                var list = CNativeProjectApplication.CreateBound<CServerPartRecordList>("EVROLIA.Server.Library.C" + partName + "PartRecordList");
+                list.Prepare(ProjectAdapter, objectInfo);
+                records = list.LoadRecords();
+            }
+            else
+            {
+                var list = CNativeProjectApplication.CreateBound<CClientPartRecordList>("EVROLIA.Client.Library.C" + partName + "PartRecordList");
+                list.Prepare(ProjectAdapter, objectInfo);
+                records = list.LoadRecords();
+            }
+            foreach (DataRow row in records.Rows)
+                output.WriteLine(partName + ": " + Describe(row));
+            output.WriteLine(records.Rows.Count + " record(s)");
+        }
+
+        private static string Describe(DataRow row)
+        {
+            return String.Join(", ", row.Table.Columns.Cast<DataColumn>()
+                .Where(c => !c.ColumnName.StartsWith("Row") && !(row[c] is DBNull))
+                .Select(c => c.ColumnName + "=" + Format(row[c])));
+        }
+
+        private static string Format(object value)
+        {
+            if (value is DateTime time)
+                return time.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            if (value is byte[] bytes)
+                return "(" + bytes.Length + " bytes)";
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        private static object Parse(string text, Type type)
+        {
+            if (text == "null")
+                return DBNull.Value;
+            if (type == typeof(bool))
+                return text == "1" || Boolean.Parse(text == "0" ? "false" : text);
+            if (type == typeof(DateTime))
+                return DateTime.Parse(text, CultureInfo.InvariantCulture);
+            return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
         }
     }
 }

@@ -1,9 +1,12 @@
 // Stand-in of the application framework (the host): the client side of a part (a window of the host's
-// client with a main table and detail tables), its record list and unmanaged views.
+// client with a main table and detail tables), its record list and unmanaged views. The host creates the
+// project's own class for a part where there is one, loads and saves its records through the server side,
+// and hands it the tables' column and row events.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using Framework.Project.Adapter.Native;
 using Framework.Project.Common;
 using Framework.Project.Info;
 
@@ -11,36 +14,86 @@ namespace Framework.Project.Client
 {
     public class CClientPartTable
     {
+        private DataView activeView;
+
         internal void Initialize(CClientPart part, CPartTableInfo objectInfo, DataTable table)
         {
             Part = part;
             ObjectInfo = objectInfo;
             Table = table;
             DefaultView = new DataView(table);
-            ActiveView = new DataView(table);
+            activeView = new DataView(table);
         }
 
         public CClientPart Part { get; private set; }
         public CPartTableInfo ObjectInfo { get; private set; }
         public DataTable Table { get; private set; }
         public DataView DefaultView { get; private set; }
-        public DataView ActiveView { get; private set; }
         public int Position { get; set; } = -1;
+
+        public CClientPartTable Parent => ObjectInfo.ParentTable == null ? null : Part.Tables[ObjectInfo.ParentTable.Name, true];
+
+        /// <summary>The rows of the parent's active row (all loaded rows for the main table).</summary>
+        public DataView ActiveView
+        {
+            get
+            {
+                string filter = "";
+                if (Parent != null)
+                {
+                    DataRowView parentRow = Parent.ActiveRowView;
+                    filter = parentRow == null ? "1 = 0" : "[" + ObjectInfo.ParentFieldName + "] = " + Convert.ToInt64(parentRow["ID"] is DBNull ? 0 : parentRow["ID"]);
+                }
+                if (activeView.RowFilter != filter)
+                    activeView.RowFilter = filter;
+                return activeView;
+            }
+        }
 
         public int Count => DefaultView.Count;
         public int ActiveCount => ActiveView.Count;
         public bool IsEmpty => ActiveView.Count == 0;
 
-        public DataRowView ActiveRowView => Position >= 0 && Position < ActiveView.Count ? ActiveView[Position] : null;
-
-        public DataRowView AddNewRowView(bool endEdit = false)
+        public DataRowView ActiveRowView
         {
-            throw new NotSupportedException("Part runtime: issue 4");
+            get
+            {
+                DataView view = ActiveView;
+                return Position >= 0 && Position < view.Count ? view[Position] : null;
+            }
         }
 
+        /// <summary>A new row linked to the parent's active row, its fields at their defaults and the next ID; it becomes the active row.</summary>
+        public DataRowView AddNewRowView(bool endEdit = false)
+        {
+            DataRow row = Table.NewRow();
+            if (Parent != null)
+            {
+                DataRowView parentRow = Parent.ActiveRowView ?? throw new InvalidOperationException(String.Format("'{0}' has no active row", Parent.ObjectInfo.Name));
+                row[ObjectInfo.ParentFieldName] = CDataConvert.To(parentRow["ID"], Table.Columns[ObjectInfo.ParentFieldName].DataType);
+                for (CClientPartTable ancestor = Parent; ancestor.Parent != null; ancestor = ancestor.Parent)
+                    if (Table.Columns.Contains(ancestor.ObjectInfo.ParentFieldName))
+                        row[ancestor.ObjectInfo.ParentFieldName] = ancestor.ActiveRowView[ancestor.ObjectInfo.ParentFieldName];
+            }
+            if (Table.Columns.Contains("ID"))
+                row["ID"] = CDataConvert.To(Part.NextID(this), Table.Columns["ID"].DataType);
+            Part.WithoutEvents(() => Table.Rows.Add(row));
+            DataView view = ActiveView;
+            for (int i = 0; i < view.Count; i++)
+                if (view[i].Row == row)
+                {
+                    Position = i;
+                    return view[i];
+                }
+            throw new InvalidOperationException("The new row is not in the active view");
+        }
+
+        /// <summary>Deletes every row of the active view.</summary>
         public void DeleteActiveView()
         {
-            throw new NotSupportedException("Part runtime: issue 4");
+            foreach (DataRowView row in ActiveView.Cast<DataRowView>().ToList())
+                row.Delete();
+            Position = ActiveView.Count > 0 ? 0 : -1;
         }
     }
 
@@ -51,21 +104,76 @@ namespace Framework.Project.Client
 
     public class CClientPart : IDisposable
     {
+        private int eventsSuspended;
+
         public CProjectAdapterBase ProjectAdapter { get; private set; }
         public CPartInfo PartInfo { get; private set; }
         public DataSet Data { get; } = new DataSet();
         public CClientPartTableList Tables { get; } = new CClientPartTableList();
         public bool ObjectRelationsSuspended { get; set; }
+        public bool IntegrationSuspended { get; private set; }
         public event CShowMessageEventHandler ShowMessage;
 
-        public CClientPartTable MainTable => Tables.FirstOrDefault(t => t.ObjectInfo.ParentTable == null);
-        public DataRowView ActiveRowView => MainTable?.ActiveRowView;
+        public CClientPartTable MainTable => Tables[PartInfo.MainTable.Name, true];
+        public DataRowView ActiveRowView => MainTable.ActiveRowView;
 
         public virtual bool CheckBounded => true;
 
+        /// <summary>Creates the client library's class for this part (C&lt;Part&gt;Part) where there is one, else the base class.</summary>
         public static CClientPart Create(CProjectAdapterBase projectAdapter, CPartInfo partInfo, object owner, object p2 = null, object p3 = null, object p4 = null)
         {
-            throw new NotSupportedException("Part runtime: issue 4");
+            var part = CNativeProjectApplication.CreateBound<CClientPart>("EVROLIA.Client.Library.C" + partInfo.Name + "Part");
+            part.Initialize(projectAdapter, partInfo);
+            return part;
+        }
+
+        private void Initialize(CProjectAdapterBase projectAdapter, CPartInfo partInfo)
+        {
+            ProjectAdapter = projectAdapter;
+            PartInfo = partInfo;
+            foreach (CPartTableInfo tableInfo in partInfo.Tables)
+            {
+                DataTable table = Framework.Project.Data.CDatabase.CreateDataTable(tableInfo.Name, tableInfo.Fields);
+                Data.Tables.Add(table);
+                var partTable = CNativeProjectApplication.CreateBound<CClientPartTable>("EVROLIA.Client.Library.PartTable.C" + tableInfo.Name);
+                partTable.Initialize(this, tableInfo, table);
+                Tables.Add(partTable);
+                table.ColumnChanging += (sender, e) => { if (RaisesEvents) OnDataColumnChanging(sender, e); };
+                table.ColumnChanged += (sender, e) => { if (RaisesEvents) OnDataColumnChanged(sender, e); };
+                table.RowDeleted += (sender, e) => { if (RaisesEvents) OnDataRowDeleted(sender, e); };
+            }
+        }
+
+        private bool RaisesEvents => !IntegrationSuspended && eventsSuspended == 0;
+
+        internal void WithoutEvents(Action action)
+        {
+            eventsSuspended++;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                eventsSuspended--;
+            }
+        }
+
+        /// <summary>The next ID of a table: past the database's highest for the main table, past the loaded rows for a detail.</summary>
+        internal long NextID(CClientPartTable table)
+        {
+            long max = 0;
+            foreach (DataRow row in table.Table.Rows)
+                if (row.RowState != DataRowState.Deleted && !(row["ID"] is DBNull))
+                    max = Math.Max(max, Convert.ToInt64(row["ID"]));
+            if (table.Parent == null && table.ObjectInfo.DataObject != null)
+            {
+                object stored = ProjectAdapter.LoadScalar(table.ObjectInfo.DataObject.Fields["ID", true], null,
+                    new COrderedFieldInfoList(new COrderedFieldInfo(table.ObjectInfo.DataObject.Fields["ID", true], COrderType.Descending)));
+                if (!(stored == null || stored is DBNull))
+                    max = Math.Max(max, Convert.ToInt64(stored));
+            }
+            return max + 1;
         }
 
         public T ToObject<T>(bool consoleSafe = false, bool reuse = false)
@@ -78,19 +186,100 @@ namespace Framework.Project.Client
             return ActiveRowView != null && ActiveRowView.Row.RowState == DataRowState.Added;
         }
 
+        public void SetActiveRow(DataRow row)
+        {
+            foreach (CClientPartTable table in Tables.Where(t => t.Table == row.Table))
+            {
+                DataView view = table.ActiveView;
+                for (int i = 0; i < view.Count; i++)
+                    if (view[i].Row == row)
+                        table.Position = i;
+            }
+        }
+
+        /// <summary>Starts a new record: an empty main row with the next ID.</summary>
+        public bool NewRecord()
+        {
+            WithoutEvents(() => Data.Clear());
+            MainTable.AddNewRowView();
+            ResetDetailPositions();
+            return OnAfterNewRecord();
+        }
+
         public bool LoadRecord(CFieldInfo field, object value)
         {
-            throw new NotSupportedException("Part runtime: issue 4");
+            return LoadRecords(new CConditionInfo(MainTable.ObjectInfo.DataObject.Fields, new CConditionItemInfo(MainTable.ObjectInfo.DataObject.Fields[field.Name, true], value)));
         }
 
+        /// <summary>Loads the main rows the condition selects and their detail rows.</summary>
         public bool LoadRecords(CConditionInfo condition)
         {
-            throw new NotSupportedException("Part runtime: issue 4");
+            WithoutEvents(() =>
+            {
+                Data.Clear();
+                DataTable main = ProjectAdapter.LoadDataObject(MainTable.ObjectInfo.DataObject, condition);
+                MainTable.Table.Merge(main, false, MissingSchemaAction.Ignore);
+                object[] ids = main.Rows.Cast<DataRow>().Select(r => r["ID"]).ToArray();
+                foreach (CClientPartTable table in Tables.Where(t => t.Parent != null && t.ObjectInfo.DataObject != null))
+                {
+                    string mainField = MainFieldOf(table);
+                    DataTable rows = ProjectAdapter.LoadDataObject(table.ObjectInfo.DataObject, new CConditionInfo(table.ObjectInfo.DataObject.Fields,
+                        new CConditionItemInfo(table.ObjectInfo.DataObject.Fields[mainField, true], CCompareOperator.InList, ids)));
+                    table.Table.Merge(rows, false, MissingSchemaAction.Ignore);
+                }
+                Data.AcceptChanges();
+            });
+            MainTable.Position = MainTable.ActiveView.Count > 0 ? 0 : -1;
+            ResetDetailPositions();
+            return MainTable.Position < 0 || OnAfterLoadRecord();
         }
 
+        /// <summary>The field of a detail table that holds the main record's ID: the one its first-level ancestor links by.</summary>
+        private static string MainFieldOf(CClientPartTable table)
+        {
+            while (table.Parent.Parent != null)
+                table = table.Parent;
+            return table.ObjectInfo.ParentFieldName;
+        }
+
+        private void ResetDetailPositions()
+        {
+            foreach (CClientPartTable table in Tables.Where(t => t.Parent != null))
+                table.Position = table.ActiveView.Count > 0 ? 0 : -1;
+        }
+
+        /// <summary>Saves the record: the client's check, the server side (the server library's part class), then the client's after-save.</summary>
         public bool SaveRecord()
         {
-            throw new NotSupportedException("Part runtime: issue 4");
+            if (ActiveRowView != null)
+                ActiveRowView.EndEdit();
+            foreach (CClientPartTable table in Tables)
+                foreach (DataRowView row in table.DefaultView)
+                    row.EndEdit();
+            if (!OnBeforeSaveRecord())
+                return false;
+            DataSet copy = Data.Copy();
+            var pairs = new List<KeyValuePair<DataRow, DataRow>>();
+            foreach (DataTable table in Data.Tables)
+                for (int i = 0; i < table.Rows.Count; i++)
+                    pairs.Add(new KeyValuePair<DataRow, DataRow>(table.Rows[i], copy.Tables[table.TableName].Rows[i]));
+            DataRow activeRow = ActiveRowView == null ? null : pairs.First(p => p.Key == ActiveRowView.Row).Value;
+            if (!CServerPart.Save(ProjectAdapter, PartInfo, copy, activeRow))
+                return false;
+            int position = MainTable.Position;
+            WithoutEvents(() =>
+            {
+                // The saved values go back into the part's own rows; rows the server side added are added.
+                foreach (var pair in pairs.Where(p => p.Key.RowState != DataRowState.Deleted && p.Value.RowState != DataRowState.Detached))
+                    pair.Key.ItemArray = pair.Value.ItemArray;
+                var known = new HashSet<DataRow>(pairs.Select(p => p.Value));
+                foreach (DataTable table in copy.Tables)
+                    foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => !known.Contains(r)))
+                        Data.Tables[table.TableName].Rows.Add(row.ItemArray);
+                Data.AcceptChanges();
+            });
+            MainTable.Position = position;
+            return OnAfterSaveRecord();
         }
 
         public void SuspendIntegration()
@@ -102,8 +291,6 @@ namespace Framework.Project.Client
         {
             IntegrationSuspended = false;
         }
-
-        public bool IntegrationSuspended { get; private set; }
 
         public virtual bool OnAfterLoadRecord() => true;
         public virtual bool OnAfterNewRecord() => true;
@@ -137,8 +324,14 @@ namespace Framework.Project.Client
             this.ProjectAdapter = ProjectAdapter;
             this.ObjectInfo = ObjectInfo;
             this.Fields = Fields;
-            this.Filter = CConditionInfo.JoinIfUsable(InitialFilter, null) ?? new CConditionInfo(ObjectInfo.Fields);
+            this.Filter = new CConditionInfo(ObjectInfo.Fields, InitialFilter == null ? new CBaseConditionItemInfo[0] : new CBaseConditionItemInfo[] { new CConditionGroupInfo(InitialFilter.LogicOperator, InitialFilter.Items.ToArray()) });
             this.OrderedFields = UserOrderedFields;
+        }
+
+        /// <summary>The records the list shows: its filter over its data object.</summary>
+        public DataTable LoadRecords()
+        {
+            return ProjectAdapter.LoadDataObject(ObjectInfo, Fields, Filter, OrderedFields);
         }
     }
 

@@ -62,6 +62,7 @@ namespace Framework.Project.Adapter.Native
 
             ApplyDataClasses(project, types);
             ApplyConstants(project, types);
+            CDefinitionFile.Apply(project, library);
             return project;
         }
 

@@ -223,7 +223,7 @@ namespace Framework.Project.Info
         public CPartCommandInfoList Commands { get; }
         public CPartDataObjectInfoList DataObjects { get; }
 
-        public CPartTableInfo MainTable => Tables.FirstOrDefault(t => t.ParentTable == null);
+        public CPartTableInfo MainTable => Tables[Name] ?? Tables.FirstOrDefault(t => t.ParentTable == null);
     }
 
     public class CPartInfoList : CNamedObjectList<CPartInfo> { }

@@ -93,6 +93,13 @@ namespace Framework.Project.Adapter.Native
             Libraries.AddRange(libraries);
         }
 
+        /// <summary>The project's class of this name from the loaded libraries where there is one, else the framework's base class.</summary>
+        public static T CreateBound<T>(string typeName) where T : class
+        {
+            Type type = Libraries.Select(a => a.GetType(typeName)).FirstOrDefault(t => t != null && typeof(T).IsAssignableFrom(t)) ?? typeof(T);
+            return (T)Activator.CreateInstance(type);
+        }
+
         public static CNativeProjectAdapter CreateProjectAdapter(bool authenticate)
         {
             return new CNativeProjectAdapter(DatabaseFile, CommonLibrary);
@@ -167,6 +174,43 @@ namespace Framework.Project.Adapter.Native
         public virtual bool OnBeforeSaveRecord() => true;
         public virtual bool OnSaveRecord() => true;
         public virtual bool OnAfterSaveRecord() => true;
+
+        /// <summary>The server side of a client's save: the server library's class for the part gets the part's
+        /// tables (a copy, with their row states) and its tables are written; false where the server refuses.</summary>
+        public static bool Save(CProjectAdapterBase adapter, CPartInfo partInfo, DataSet data, DataRow activeRow)
+        {
+            CServerPart part = Create(adapter, partInfo, data);
+            if (activeRow != null)
+                part.SetActiveRow(activeRow);
+            if (!part.OnBeforeSaveRecord() || !part.OnSaveRecord())
+                return false;
+            part.WriteTables();
+            part.OnAfterSaveRecord();
+            part.WriteTables();
+            return true;
+        }
+
+        /// <summary>Creates the server library's class for this part (C&lt;Part&gt;Part) where there is one, else the base class, over these tables.</summary>
+        public static CServerPart Create(CProjectAdapterBase adapter, CPartInfo partInfo, DataSet data)
+        {
+            var part = CNativeProjectApplication.CreateBound<CServerPart>("EVROLIA.Server.Library.C" + partInfo.Name + "Part");
+            part.ProjectAdapter = adapter;
+            part.PartInfo = partInfo;
+            foreach (CPartTableInfo info in partInfo.Tables)
+            {
+                if (!data.Tables.Contains(info.Name))
+                    data.Tables.Add(CDatabase.CreateDataTable(info.Name, info.Fields));
+                part.Tables.Add(new CServerPartTable(info, data.Tables[info.Name]));
+            }
+            return part;
+        }
+
+        private void WriteTables()
+        {
+            foreach (CServerPartTable table in Tables)
+                if (table.ObjectInfo.DataObject != null && table.Table.GetChanges() != null)
+                    ProjectAdapter.UpdateTable(table.ObjectInfo.DataObject, table.Table);
+        }
     }
 
     public class CServerPartRecordList
@@ -179,7 +223,13 @@ namespace Framework.Project.Adapter.Native
         {
             this.ProjectAdapter = ProjectAdapter;
             this.ObjectInfo = ObjectInfo;
-            this.Filter = InitialFilter ?? new CConditionInfo(ObjectInfo.Fields);
+            this.Filter = new CConditionInfo(ObjectInfo.Fields, InitialFilter == null ? new CBaseConditionItemInfo[0] : new CBaseConditionItemInfo[] { new CConditionGroupInfo(InitialFilter.LogicOperator, InitialFilter.Items.ToArray()) });
+        }
+
+        /// <summary>The records the list shows: its filter over its data object.</summary>
+        public DataTable LoadRecords()
+        {
+            return ProjectAdapter.LoadDataObject(ObjectInfo, Filter);
         }
     }
 
