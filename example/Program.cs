@@ -21,9 +21,10 @@ namespace EVROLIA.Host
         {
             if (args.Length < 1)
             {
-                Console.WriteLine("usage: EVROLIA.Host DATABASE_FILE");
+                Console.WriteLine("usage: EVROLIA.Host DATABASE_FILE [portable]");
                 return 1;
             }
+            CUtils.RealApplicationType = args.Length > 1 && args[1] == "portable" ? CApplicationType.Portable : CApplicationType.Windows;
             var session = CHostSession.Start(args[0]);
             return session.Run(Console.In, Console.Out);
         }

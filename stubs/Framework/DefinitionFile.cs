@@ -24,6 +24,17 @@ namespace Framework.Project.Adapter.Native
                         table.ParentTable = part.Tables[words[3], true];
                         table.ParentFieldName = words[4];
                         break;
+                    case "lookup":
+                        var field = (CPartFieldInfo)project.Parts[words[1], true].Tables[words[2], true].Fields[words[3], true];
+                        field.Source = project.Tables[words[4], true];
+                        field.SourceFieldName = words[5];
+                        break;
+                    case "text":
+                        CTextInfo text = project.Texts[words[1]];
+                        if (text == null)
+                            project.Texts.Add(text = new CTextInfo { Name = words[1] });
+                        text.Captions[words[2]] = String.Join(" ", words.Skip(3)).Replace("\\n", Environment.NewLine);
+                        break;
                     default:
                         throw new InvalidDataException(String.Format("{0}: unknown line '{1}'", file, line));
                 }

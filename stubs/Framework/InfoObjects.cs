@@ -133,7 +133,12 @@ namespace Framework.Project.Info
         }
     }
 
-    public class CPartFieldInfo : CFieldInfo { }
+    public class CPartFieldInfo : CFieldInfo
+    {
+        /// <summary>Where the part field's value is read from when it isn't the part table's own (from the definition file).</summary>
+        public CDataObjectInfo Source { get; set; }
+        public string SourceFieldName { get; set; }
+    }
 
     public class CFieldInfoList : CNamedObjectList<CFieldInfo>
     {

@@ -57,6 +57,8 @@ namespace Framework.Project.Adapter.Native
 
         public override object LoadScalar(CFieldInfo field, CConditionInfo condition, COrderedFieldInfoList orderedFields = null)
         {
+            if (field is CPartFieldInfo partField && partField.Source != null)
+                return Database.Scalar(partField.Source, partField.SourceFieldName, condition, orderedFields);
             CDataObjectInfo dataObject = field.Owner as CDataObjectInfo ?? (field.Owner as CPartDataObjectInfo)?.DataObject;
             return Database.Scalar(dataObject, field.Name, condition, orderedFields);
         }
@@ -122,22 +124,36 @@ namespace Framework.Project.Adapter.Native
 
     public class CServerPartTable
     {
-        public CServerPartTable(CPartTableInfo objectInfo, DataTable table)
+        public CServerPartTable(CServerPart part, CPartTableInfo objectInfo, DataTable table)
         {
+            Part = part;
             ObjectInfo = objectInfo;
             Table = table;
             DefaultView = new DataView(table);
         }
 
+        public CServerPart Part { get; }
         public CPartTableInfo ObjectInfo { get; }
         public DataTable Table { get; }
         public DataView DefaultView { get; }
+        public DataRow ActiveRow { get; set; }
 
+        /// <summary>A new row linked to the parent table's active row, with the next ID; it becomes the active row.</summary>
         public DataRowView AddNewRowView()
         {
-            DataRowView view = DefaultView.AddNew();
-            view.EndEdit();
-            return view;
+            DataRow row = Table.NewRow();
+            if (ObjectInfo.ParentTable != null)
+            {
+                DataRow parent = Part.Tables[ObjectInfo.ParentTable.Name, true].ActiveRow;
+                if (parent != null)
+                    row[ObjectInfo.ParentFieldName] = CDataConvert.To(parent["ID"], Table.Columns[ObjectInfo.ParentFieldName].DataType);
+            }
+            if (Table.Columns.Contains("ID"))
+                row["ID"] = CDataConvert.To(Table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && !(r["ID"] is DBNull))
+                    .Select(r => Convert.ToInt64(r["ID"])).DefaultIfEmpty(0).Max() + 1, Table.Columns["ID"].DataType);
+            Table.Rows.Add(row);
+            ActiveRow = row;
+            return DefaultView.Cast<DataRowView>().First(v => v.Row == row);
         }
     }
 
@@ -153,7 +169,15 @@ namespace Framework.Project.Adapter.Native
         public CProjectAdapterBase ProjectAdapter { get; set; }
         public CPartInfo PartInfo { get; set; }
         public CServerPartTableList Tables { get; } = new CServerPartTableList();
-        public DataRowView ActiveRowView { get; private set; }
+
+        public DataRowView ActiveRowView
+        {
+            get
+            {
+                CServerPartTable main = Tables[PartInfo.MainTable.Name, true];
+                return main.DefaultView.Cast<DataRowView>().FirstOrDefault(v => v.Row == main.ActiveRow);
+            }
+        }
 
         public T ToObject<T>(bool consoleSafe = false, bool reuse = false)
         {
@@ -162,8 +186,7 @@ namespace Framework.Project.Adapter.Native
 
         public void SetActiveRow(DataRow row)
         {
-            CServerPartTable table = Tables.FirstOrDefault(t => t.Table == row.Table);
-            ActiveRowView = table?.DefaultView.Cast<DataRowView>().FirstOrDefault(v => v.Row == row);
+            Tables.First(t => t.Table == row.Table).ActiveRow = row;
         }
 
         public bool IsNewActiveRowView()
@@ -200,7 +223,7 @@ namespace Framework.Project.Adapter.Native
             {
                 if (!data.Tables.Contains(info.Name))
                     data.Tables.Add(CDatabase.CreateDataTable(info.Name, info.Fields));
-                part.Tables.Add(new CServerPartTable(info, data.Tables[info.Name]));
+                part.Tables.Add(new CServerPartTable(part, info, data.Tables[info.Name]));
             }
             return part;
         }
