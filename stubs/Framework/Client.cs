@@ -138,8 +138,20 @@ namespace Framework.Project.Client
                 var partTable = CNativeProjectApplication.CreateBound<CClientPartTable>("EVROLIA.Client.Library.PartTable.C" + tableInfo.Name);
                 partTable.Initialize(this, tableInfo, table);
                 Tables.Add(partTable);
-                table.ColumnChanging += (sender, e) => { if (RaisesEvents) OnDataColumnChanging(sender, e); };
-                table.ColumnChanged += (sender, e) => { if (RaisesEvents) OnDataColumnChanged(sender, e); };
+                // A value set to what it already is changes nothing, and raises nothing.
+                var unchanged = new Stack<bool>();
+                table.ColumnChanging += (sender, e) =>
+                {
+                    bool same = e.Row.RowState != DataRowState.Deleted && Equals(e.Row[e.Column], e.ProposedValue ?? DBNull.Value);
+                    unchanged.Push(same);
+                    if (!same && RaisesEvents)
+                        OnDataColumnChanging(sender, e);
+                };
+                table.ColumnChanged += (sender, e) =>
+                {
+                    if (!(unchanged.Count > 0 && unchanged.Pop()) && RaisesEvents)
+                        OnDataColumnChanged(sender, e);
+                };
                 table.RowDeleted += (sender, e) => { if (RaisesEvents) OnDataRowDeleted(sender, e); };
             }
         }

@@ -72,6 +72,31 @@ namespace EVROLIA.Tests
             Assert.Equal(2, session.Part.Tables["StockReceiptStockMeasureValues"].Count);
         }
 
+        private static string AssemblyRows(CHostSession session)
+        {
+            return String.Join("; ", session.Part.Tables["WeeklyWorkAssemblyProducts"].ActiveView.Cast<DataRowView>()
+                .Select(r => r["ProductID"] + "x" + r["Count"] + ((bool)r["Automatic"] ? "" : " manual")));
+        }
+
+        [Fact]
+        public void WeeklyWorkAssemblyProductsFollowTheRecipesOfItsProducts()
+        {
+            var session = CHostFixture.Start();
+            session.Sql("INSERT INTO ProductAssemblyProducts(ProductID, ID, Count, Supplies) VALUES (100, 201, 2, 0), (100, 202, 1, 1), (100, 203, 4, 0), (101, 201, 3, 0)");
+            session.Run("open WeeklyWorks\nnew\nadd WeeklyWorkProducts\nset WeeklyWorkProducts ProductID 100\nset WeeklyWorkProducts Count 3\n");
+            Assert.Equal("201x6; 203x12", AssemblyRows(session));
+            session.Run("add WeeklyWorkProducts\nset WeeklyWorkProducts ProductID 101\nset WeeklyWorkProducts Count 1\nset WeeklyWorkProducts InputAmount 5\n");
+            Assert.Equal("201x9; 203x12", AssemblyRows(session));
+            session.Run("row WeeklyWorkAssemblyProducts 1\nset WeeklyWorkAssemblyProducts Count 50\nrow WeeklyWorkProducts 0\nset WeeklyWorkProducts Count 1\n");
+            Assert.Equal("201x5; 203x50 manual", AssemblyRows(session));
+            session.Run("set WeeklyWorks DepotID 3\n");
+            Assert.Equal(0.0, Convert.ToDouble(session.Part.Tables["WeeklyWorkProducts"].ActiveView[1]["InputAmount"]));
+            session.Run("delete WeeklyWorkProducts\n");
+            Assert.Equal("201x3; 203x50 manual", AssemblyRows(session));
+            session.Run("row WeeklyWorkProducts 0\ndelete WeeklyWorkProducts\n");
+            Assert.Equal("203x50 manual", AssemblyRows(session));
+        }
+
         [Fact]
         public void TheWorkOrderListShowsStartedWorkOrdersOnly()
         {
