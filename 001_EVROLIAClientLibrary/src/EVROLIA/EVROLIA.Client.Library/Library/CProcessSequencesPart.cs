@@ -30,7 +30,7 @@ namespace EVROLIA.Client.Library
                     new CBaseConditionItemInfo[]
                     {
                         new CConditionItemInfo(evrolia_Tables_WorkOrders.ProcessSequenceID, processSequencesData.ID)
-                        , new CConditionItemInfo(evrolia_Tables_WorkOrders.Status, CCompareOperator.Equal)
+                        , new CConditionItemInfo(evrolia_Tables_WorkOrders.Status, CCompareOperator.Equal, CDIO_Enums_WorkOrderStatus.Ready)
                     }
                 );
 
