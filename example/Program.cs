@@ -1,5 +1,6 @@
 // The example host: does the host's part of starting EVROLIA and then runs typed commands (JOBS.md J0).
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
@@ -161,6 +162,9 @@ namespace EVROLIA.Host
                     for (int i = 0; i < view.Count; i++)
                         output.WriteLine(words[1] + " " + i + (i == table.Position ? "*" : "") + ": " + Describe(view[i].Row));
                     break;
+                case "report" when words.Length >= 2:
+                    Report(words[1], words.Skip(2).ToArray());
+                    break;
                 case "list" when words.Length == 2:
                     List(words[1]);
                     break;
@@ -217,6 +221,47 @@ namespace EVROLIA.Host
             foreach (DataRow row in records.Rows)
                 output.WriteLine(partName + ": " + Describe(row));
             output.WriteLine(records.Rows.Count + " record(s)");
+        }
+
+        /// <summary>Runs a report with PARAM=VALUE parameters (a list takes comma-separated values) and prints each data table.</summary>
+        private void Report(string name, string[] arguments)
+        {
+            CReportInfo reportInfo = ProjectAdapter.ProjectInfo.Reports[name];
+            if (reportInfo == null)
+            {
+                output.WriteLine("Unknown report: " + name);
+                return;
+            }
+            var values = new Dictionary<string, object>();
+            foreach (string argument in arguments)
+            {
+                string[] pair = argument.Split(new[] { '=' }, 2);
+                CReportParameterInfo parameter = reportInfo.Parameters.FirstOrDefault(p => p.Name == pair[0]);
+                if (parameter == null || pair.Length < 2)
+                {
+                    output.WriteLine("Unknown parameter: " + argument);
+                    return;
+                }
+                Type type = parameter.DataType;
+                if (type.IsArray)
+                {
+                    string[] items = pair[1].Split(',');
+                    Array array = Array.CreateInstance(type.GetElementType(), items.Length);
+                    for (int i = 0; i < items.Length; i++)
+                        array.SetValue(Parse(items[i], type.GetElementType()), i);
+                    values[parameter.Name] = array;
+                }
+                else
+                    values[parameter.Name] = type.IsEnum ? Enum.Parse(type, pair[1]) : Parse(pair[1], type);
+            }
+            CServerReport report = CServerReport.Create(ProjectAdapter, reportInfo, values);
+            report.LoadRecords();
+            foreach (DataTable table in report.Data.Tables)
+            {
+                output.WriteLine(table.TableName + ": " + table.DefaultView.Count + " row(s)");
+                foreach (DataRowView row in table.DefaultView)
+                    output.WriteLine("  " + Describe(row.Row));
+            }
         }
 
         private static string Describe(DataRow row)

@@ -56,6 +56,16 @@ namespace Framework.Project.Data
             }
         }
 
+        /// <summary>Creates the managed views that have a query, anew.</summary>
+        public void CreateViews(CProjectInfo project)
+        {
+            foreach (CManagedViewInfo view in project.ManagedViews.Where(v => v.Query != null))
+            {
+                Execute("DROP VIEW IF EXISTS " + Source(view));
+                Execute("CREATE VIEW " + Source(view) + " AS " + view.Query);
+            }
+        }
+
         public string GetVersion(string databaseName)
         {
             using (var command = Command("SELECT Version FROM " + VersionTable + " WHERE DatabaseName = @p0", databaseName))
@@ -182,7 +192,7 @@ namespace Framework.Project.Data
 
         private static string Source(CDataObjectInfo dataObject)
         {
-            return "[" + dataObject.Name + "]";
+            return dataObject is CManagedViewInfo ? "[ManagedView_" + dataObject.Name + "]" : "[" + dataObject.Name + "]";
         }
 
         private static object ToSql(object value, CFieldInfo field)

@@ -157,6 +157,15 @@ namespace Framework.Project.Adapter.Native
             foreach (CFieldInfo field in DataObjects(project).SelectMany(d => d.Fields))
                 if (field.Name == "RowID" && !field.Typed)
                     field.DataType = typeof(long);
+
+            // A view's field the classes don't type takes the type of the field of that name in the view's table, else in any table.
+            foreach (CDataObjectInfo view in DataObjects(project).Where(d => !(d is CTableInfo)))
+                foreach (CFieldInfo field in view.Fields.Where(f => !f.Typed))
+                {
+                    CFieldInfo same = project.Tables[view.Name]?.Fields[field.Name] ?? project.Tables.Select(t => t.Fields[field.Name]).FirstOrDefault(f => f != null && f.Typed);
+                    if (same != null)
+                        field.DataType = same.DataType;
+                }
         }
 
         private static T Added<T>(CNamedObjectList<T> list, T item) where T : CBaseInfo

@@ -175,7 +175,11 @@ namespace Framework.Project.Info
     }
 
     public class CTableInfo : CDataObjectInfo { }
-    public class CManagedViewInfo : CDataObjectInfo { }
+    public class CManagedViewInfo : CDataObjectInfo
+    {
+        /// <summary>The view's query (from the definition file), created in the database when it synchronizes.</summary>
+        public string Query { get; set; }
+    }
     public class CUnManagedViewInfo : CDataObjectInfo { }
     public class CUnitedViewInfo : CDataObjectInfo { }
 
@@ -236,11 +240,25 @@ namespace Framework.Project.Info
     public class CReportDataObjectInfo : CBaseInfo
     {
         public CDataObjectInfo ObjectInfo { get; set; }
+
+        /// <summary>The data object this one is a detail of, and the field that holds the parent's ID.</summary>
+        public string ParentName { get; set; }
+        public string ParentFieldName { get; set; }
+    }
+
+    public class CReportParameterInfo : CBaseInfo
+    {
+        public Type DataType { get; set; }
+
+        /// <summary>Where set, the parameter filters this data object's field by its value.</summary>
+        public string DataObjectName { get; set; }
+        public string FieldName { get; set; }
     }
 
     public class CReportInfo : CBaseInfo
     {
         public List<CReportDataObjectInfo> DataObjects { get; } = new List<CReportDataObjectInfo>();
+        public List<CReportParameterInfo> Parameters { get; } = new List<CReportParameterInfo>();
     }
 
     public class CReportInfoList : CNamedObjectList<CReportInfo> { }

@@ -102,6 +102,12 @@ namespace Framework.Project.Adapter.Native
             return (T)Activator.CreateInstance(type);
         }
 
+        public static T CreateBoundBySimpleName<T>(string className) where T : class
+        {
+            Type type = Libraries.SelectMany(a => a.GetTypes()).FirstOrDefault(t => t.Name == className && typeof(T).IsAssignableFrom(t)) ?? typeof(T);
+            return (T)Activator.CreateInstance(type);
+        }
+
         public static CNativeProjectAdapter CreateProjectAdapter(bool authenticate)
         {
             return new CNativeProjectAdapter(DatabaseFile, CommonLibrary);
@@ -113,7 +119,10 @@ namespace Framework.Project.Adapter.Native
             using (CNativeProjectAdapter adapter = CreateProjectAdapter(false))
             {
                 foreach (CProjectInfo project in adapter.Projects)
+                {
                     adapter.Database.CreateTables(project);
+                    adapter.Database.CreateViews(project);
+                }
                 CDatabaseInfo database = adapter.ProjectInfo.Databases[adapter.ProjectInfo.Name, true];
                 CDbSchemaSynchronizer.RaiseAfterSynchronizeDatabase(adapter, new CDbSchemaSynchorizeDatabaseEventArgs(adapter.Database.Connection, DatabaseFile, "SQLite", database));
                 if (CApplicationSettings.Default.Versions.TryGetValue(adapter.ProjectInfo.ID, out Version version))
@@ -276,14 +285,48 @@ namespace Framework.Project.Adapter.Native
         public DataSet Data { get; } = new DataSet();
         public bool Suspended { get; private set; }
 
-        public virtual CConditionInfo GetFilter(CReportDataObjectInfo ObjectInfo)
+        /// <summary>Creates the project's class for the report (C&lt;Report&gt;Report) where there is one, else the base class,
+        /// with its parameters at the values given or their empty values.</summary>
+        public static CServerReport Create(CProjectAdapterBase adapter, CReportInfo reportInfo, IDictionary<string, object> values)
         {
-            return null;
+            var report = CNativeProjectApplication.CreateBoundBySimpleName<CServerReport>("C" + reportInfo.Name + "Report");
+            report.ProjectAdapter = adapter;
+            report.ReportInfo = reportInfo;
+            foreach (CReportParameterInfo parameter in reportInfo.Parameters)
+                report.Parameters.Add(new CReportParameter
+                {
+                    Name = parameter.Name,
+                    Value = values.TryGetValue(parameter.Name, out object value) ? value : parameter.DataType.IsArray ? null : Activator.CreateInstance(parameter.DataType)
+                });
+            return report;
         }
 
+        /// <summary>The filter of the parameters that name this data object.</summary>
+        public virtual CConditionInfo GetFilter(CReportDataObjectInfo ObjectInfo)
+        {
+            var items = ReportInfo.Parameters.Where(p => p.DataObjectName == ObjectInfo.Name)
+                .Select(p => (CBaseConditionItemInfo)new CConditionItemInfo(ObjectInfo.ObjectInfo.Fields[p.FieldName, true], Parameters[p.Name].Value)).ToArray();
+            return items.Length == 0 ? null : new CConditionInfo(ObjectInfo.ObjectInfo.Fields, items);
+        }
+
+        /// <summary>Loads each data object with the filter the report gives for it; a detail only for its parent's rows.</summary>
         public virtual void LoadRecords()
         {
-            throw new NotSupportedException("Reports: issue 8");
+            Data.Relations.Clear();
+            Data.Tables.Clear();
+            foreach (CReportDataObjectInfo dataObject in ReportInfo.DataObjects)
+            {
+                CConditionInfo filter = GetFilter(dataObject);
+                DataTable parent = dataObject.ParentName == null ? null : Data.Tables[dataObject.ParentName];
+                if (parent != null)
+                    filter = CConditionInfo.JoinIfUsable(filter, new CConditionInfo(dataObject.ObjectInfo.Fields, new CConditionItemInfo(dataObject.ObjectInfo.Fields[dataObject.ParentFieldName, true],
+                        CCompareOperator.InList, parent.Rows.Cast<DataRow>().Select(r => r["ID"]).ToArray())));
+                DataTable table = ProjectAdapter.LoadDataObject(dataObject.ObjectInfo, filter);
+                table.TableName = dataObject.Name;
+                Data.Tables.Add(table);
+                if (parent != null)
+                    Data.Relations.Add(new DataRelation(parent.TableName + "_" + table.TableName, parent.Columns["ID"], table.Columns[dataObject.ParentFieldName], false));
+            }
         }
 
         public void SuspendAll()
