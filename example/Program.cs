@@ -165,6 +165,15 @@ namespace EVROLIA.Host
                 case "report" when words.Length >= 2:
                     Report(words[1], words.Skip(2).ToArray());
                     break;
+                case "lot" when words.Length == 2:
+                    CDIOCommon.SearchLotNumber = Int32.Parse(words[1]);
+                    CClientUnManagedView lotView = CClientUnManagedView.Create(ProjectAdapter, ProjectAdapter.ProjectInfo.UnManagedViews["LotNumberSearchResult", true]);
+                    lotView.LoadRecords(null);
+                    CConstantInfo parts = lotView.ObjectInfo.Fields["Part", true].ConstantInfo;
+                    foreach (DataRow row in lotView.Table.Rows)
+                        output.WriteLine("Lot: " + parts.Values.GetCaption(row["Part"], false) + " " + Describe(row));
+                    output.WriteLine(lotView.Table.Rows.Count + " record(s)");
+                    break;
                 case "list" when words.Length == 2:
                     List(words[1]);
                     break;

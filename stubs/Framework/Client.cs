@@ -353,6 +353,16 @@ namespace Framework.Project.Client
         public CDataObjectInfo ObjectInfo { get; set; }
         public DataTable Table { get; set; } = new DataTable();
 
+        /// <summary>Creates the client library's class for the view (C&lt;View&gt;RecordList) where there is one, over a table of the view's fields.</summary>
+        public static CClientUnManagedView Create(CProjectAdapterBase adapter, CUnManagedViewInfo viewInfo)
+        {
+            var view = CNativeProjectApplication.CreateBound<CClientUnManagedView>("EVROLIA.Client.Library.C" + viewInfo.Name + "RecordList");
+            view.ProjectAdapter = adapter;
+            view.ObjectInfo = viewInfo;
+            view.Table = Framework.Project.Data.CDatabase.CreateDataTable(viewInfo.Name, viewInfo.Fields);
+            return view;
+        }
+
         public virtual void LoadRecords(CConditionInfo Filter)
         {
         }
