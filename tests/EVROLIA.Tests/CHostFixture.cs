@@ -10,10 +10,9 @@ namespace EVROLIA.Tests
     /// <summary>Starts the example host on a new database file, as its users start it.</summary>
     public static class CHostFixture
     {
-        public static CHostSession Start()
+        public static CHostSession Start(string file = null)
         {
-            string file = Path.Combine(Path.GetTempPath(), "evrolia-test-" + Guid.NewGuid().ToString("N") + ".db");
-            return CHostSession.Start(file);
+            return CHostSession.Start(file ?? Path.Combine(Path.GetTempPath(), "evrolia-test-" + Guid.NewGuid().ToString("N") + ".db"));
         }
 
         public static void Sql(this CHostSession session, string sql)
