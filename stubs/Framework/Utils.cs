@@ -6,6 +6,8 @@ using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Web.Script.Serialization;
+using System.Collections;
+using System.Reflection;
 
 namespace Framework.Utils
 {
@@ -168,9 +170,23 @@ namespace Framework.Serialization
             return serializer.Serialize(value);
         }
 
+        /// <summary>The object's public fields by name; an array in a field typed object comes back as object[].</summary>
         public T Deserialize<T>(string text)
         {
-            return serializer.Deserialize<T>(text);
+            T value = serializer.Deserialize<T>(text);
+            if (value != null)
+                foreach (FieldInfo field in typeof(T).GetFields().Where(f => f.FieldType == typeof(object)))
+                    field.SetValue(value, Plain(field.GetValue(value)));
+            return value;
+        }
+
+        private static object Plain(object value)
+        {
+            if (value is ArrayList list)
+                return list.Cast<object>().Select(Plain).ToArray();
+            if (value is IDictionary<string, object> dictionary)
+                return dictionary.ToDictionary(p => p.Key, p => Plain(p.Value));
+            return value;
         }
     }
 }

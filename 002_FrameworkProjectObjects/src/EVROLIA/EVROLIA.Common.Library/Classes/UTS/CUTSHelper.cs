@@ -30,7 +30,7 @@ namespace EVROLIA.Common.Library
                 UTSToken = Row.UTSToken;
                 UTSTestMode = Row.UTSTestMode.Value;
             }
-            String _url = "https://" + (UTSTestMode ? "utstest" : "utsuygulama") + ".saglik.gov.tr/";
+            String _url = Environment.GetEnvironmentVariable("EVROLIA_UTS_ADDRESS") ?? "https://" + (UTSTestMode ? "utstest" : "utsuygulama") + ".saglik.gov.tr/";
             ByteArrayContent Content = new ByteArrayContent(System.Text.Encoding.UTF8.GetBytes(CJsonSerializer.Serializer.Serialize(Object)));
             Content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("Application/Json");
             Content.Headers.Add("utsToken", UTSToken);
