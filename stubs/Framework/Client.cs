@@ -336,7 +336,7 @@ namespace Framework.Project.Client
             this.ProjectAdapter = ProjectAdapter;
             this.ObjectInfo = ObjectInfo;
             this.Fields = Fields;
-            this.Filter = new CConditionInfo(ObjectInfo.Fields, InitialFilter == null ? new CBaseConditionItemInfo[0] : new CBaseConditionItemInfo[] { new CConditionGroupInfo(InitialFilter.LogicOperator, InitialFilter.Items.ToArray()) });
+            this.Filter = CConditionInfo.Enclosing(ObjectInfo.Fields, InitialFilter);
             this.OrderedFields = UserOrderedFields;
         }
 

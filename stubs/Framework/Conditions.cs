@@ -118,6 +118,12 @@ namespace Framework.Project.Info
 
         public bool IsUsable => Items.Any(i => !(i is CConditionGroupInfo g) || g.Items.Count > 0);
 
+        /// <summary>A condition over these fields that holds the inner one (where there is one) as a group; items can be added to it.</summary>
+        public static CConditionInfo Enclosing(CFieldInfoList fields, CConditionInfo inner)
+        {
+            return new CConditionInfo(fields, inner == null ? new CBaseConditionItemInfo[0] : new CBaseConditionItemInfo[] { new CConditionGroupInfo(inner.LogicOperator, inner.Items.ToArray()) });
+        }
+
         /// <summary>Both conditions must hold; where one has nothing to say, the other alone.</summary>
         public static CConditionInfo JoinIfUsable(CConditionInfo a, CConditionInfo b)
         {

@@ -255,7 +255,7 @@ namespace Framework.Project.Adapter.Native
         {
             this.ProjectAdapter = ProjectAdapter;
             this.ObjectInfo = ObjectInfo;
-            this.Filter = new CConditionInfo(ObjectInfo.Fields, InitialFilter == null ? new CBaseConditionItemInfo[0] : new CBaseConditionItemInfo[] { new CConditionGroupInfo(InitialFilter.LogicOperator, InitialFilter.Items.ToArray()) });
+            this.Filter = CConditionInfo.Enclosing(ObjectInfo.Fields, InitialFilter);
         }
 
         /// <summary>The records the list shows: its filter over its data object.</summary>
