@@ -231,7 +231,7 @@ namespace Framework.Project.Client
                 Data.Clear();
                 DataTable main = ProjectAdapter.LoadDataObject(MainTable.ObjectInfo.DataObject, condition);
                 MainTable.Table.Merge(main, false, MissingSchemaAction.Ignore);
-                object[] ids = main.Rows.Cast<DataRow>().Select(r => r["ID"]).ToArray();
+                object[] ids = main.Columns.Contains("ID") ? main.Rows.Cast<DataRow>().Select(r => r["ID"]).ToArray() : new object[0];
                 foreach (CClientPartTable table in Tables.Where(t => t.Parent != null && t.ObjectInfo.DataObject != null))
                 {
                     string mainField = MainFieldOf(table);

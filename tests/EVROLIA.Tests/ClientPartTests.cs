@@ -116,6 +116,12 @@ namespace EVROLIA.Tests
             foreach (CPartInfo partInfo in session.ProjectAdapter.ProjectInfo.Parts)
             {
                 CClientPart client = CClientPart.Create(session.ProjectAdapter, partInfo, null);
+                if (partInfo.MainTable.DataObject is CTableInfo table && table.Fields["RowID"] != null)
+                {
+                    session.Sql("INSERT OR IGNORE INTO [" + table.Name + "] (RowID) VALUES (1)");
+                    client.LoadRecord(partInfo.MainTable.Fields["RowID", true], 1);
+                    Assert.Equal(1, client.MainTable.Count);
+                }
                 CServerPart server = CServerPart.Create(session.ProjectAdapter, partInfo, new DataSet());
                 foreach (var (part, library, suffix) in new (object, Assembly, string)[] {
                     (client, typeof(EVROLIA.Client.Library.CWorkOrdersPart).Assembly, "Client"), (server, typeof(EVROLIA.Server.Library.CDIOServer).Assembly, "Server") })
