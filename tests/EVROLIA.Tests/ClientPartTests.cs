@@ -25,6 +25,16 @@ namespace EVROLIA.Tests
         }
 
         [Fact]
+        public void TheHostAnswersEachMistakeWithOneLineAndGoesOn()
+        {
+            var session = CHostFixture.Start();
+            string[] lines = session.Run("opn Depots\nadd Depots\nopen Nope\nopen Depots\nadd Nope\nnew\nset Depots Nope 1\nset Depots ID abc\nrow Depots 5\nreport Nope\nset Depots Name Main depot\nsave\nquit\nshow Depots\n")
+                .Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()).ToArray();
+            Assert.Equal(new[] { "Unknown command: opn Depots", "No part is open", "Unknown part: Nope", "Opened Depots (CClientPart), 0 record(s)", "Unknown table: Nope",
+                "New record, ID = 1", "Unknown field: Depots.Nope", "Wrong value for Depots.ID (Int32): abc", "Depots has no row 5", "Unknown report: Nope", "Saved." }, lines);
+        }
+
+        [Fact]
         public void ASecondUnfinishedCountingOfADepotIsRefused()
         {
             var session = CHostFixture.Start();
