@@ -117,7 +117,6 @@ namespace Framework.Project.Info
     public class CFieldInfo : CBaseInfo
     {
         public Type DataType { get; set; } = typeof(string);
-        public bool AllowNull { get; set; } = true;
         public CConstantInfo ConstantInfo { get; set; }
         public string Caption { get; set; }
         public bool Hidden { get; private set; }
