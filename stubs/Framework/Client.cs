@@ -174,10 +174,7 @@ namespace Framework.Project.Client
         /// <summary>The next ID of a table: past the database's highest for the main table, past the loaded rows for a detail.</summary>
         internal long NextID(CClientPartTable table)
         {
-            long max = 0;
-            foreach (DataRow row in table.Table.Rows)
-                if (row.RowState != DataRowState.Deleted && !(row["ID"] is DBNull))
-                    max = Math.Max(max, Convert.ToInt64(row["ID"]));
+            long max = Convert.ToInt64(Framework.Project.Data.CDataSearch.GetMaxValue(table.Table, "ID") ?? 0);
             if (table.Parent == null && table.ObjectInfo.DataObject != null)
             {
                 object stored = ProjectAdapter.LoadScalar(table.ObjectInfo.DataObject.Fields["ID", true], null,

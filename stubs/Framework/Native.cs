@@ -158,8 +158,7 @@ namespace Framework.Project.Adapter.Native
                     row[ObjectInfo.ParentFieldName] = CDataConvert.To(parent["ID"], Table.Columns[ObjectInfo.ParentFieldName].DataType);
             }
             if (Table.Columns.Contains("ID"))
-                row["ID"] = CDataConvert.To(Table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && !(r["ID"] is DBNull))
-                    .Select(r => Convert.ToInt64(r["ID"])).DefaultIfEmpty(0).Max() + 1, Table.Columns["ID"].DataType);
+                row["ID"] = CDataConvert.To(Convert.ToInt64(CDataSearch.GetMaxValue(Table, "ID") ?? 0) + 1, Table.Columns["ID"].DataType);
             Table.Rows.Add(row);
             ActiveRow = row;
             return DefaultView.Cast<DataRowView>().First(v => v.Row == row);
